@@ -96,32 +96,32 @@ namespace Core
 
         private string FormatPoint1()
         {
-            return StringTable.LoadString2067() + this.measurementPoints.Point1X().ToString() + StringTable.GetString453() + this.measurementPoints.Point1Y().ToString();
+            return StringTable.LoadString2067() + this.measurementPoints.Point1X.ToString() + StringTable.GetString453() + this.measurementPoints.Point1Y.ToString();
         }
 
         private string FormatPoint2()
         {
-            return StringTable.LoadString2068() + this.measurementPoints.Point2X().ToString() + StringTable.GetString453() + this.measurementPoints.Point2Y().ToString();
+            return StringTable.LoadString2068() + this.measurementPoints.Point2X.ToString() + StringTable.GetString453() + this.measurementPoints.Point2Y.ToString();
         }
 
         private string FormatPoint3()
         {
-            return StringTable.LoadString2069() + this.measurementPoints.Point3X().ToString() + StringTable.GetString453() + this.measurementPoints.Point3Y().ToString();
+            return StringTable.LoadString2069() + this.measurementPoints.Point3X.ToString() + StringTable.GetString453() + this.measurementPoints.Point3Y.ToString();
         }
 
         private string FormatPoint4()
         {
-            return StringTable.LoadString2070() + this.measurementPoints.Point4X().ToString() + StringTable.GetString453() + this.measurementPoints.Point4Y().ToString();
+            return StringTable.LoadString2070() + this.measurementPoints.Point4X.ToString() + StringTable.GetString453() + this.measurementPoints.Point4Y.ToString();
         }
 
         private string FormatPoint5()
         {
-            return StringTable.LoadString2071() + this.measurementPoints.Point5X().ToString() + StringTable.GetString453() + this.measurementPoints.Point5Y().ToString();
+            return StringTable.LoadString2071() + this.measurementPoints.Point5X.ToString() + StringTable.GetString453() + this.measurementPoints.Point5Y.ToString();
         }
 
         private string FormatPoint6()
         {
-            return StringTable.LoadString2072() + this.measurementPoints.Point6X().ToString() + StringTable.GetString453() + this.measurementPoints.Point6Y().ToString();
+            return StringTable.LoadString2072() + this.measurementPoints.Point6X.ToString() + StringTable.GetString453() + this.measurementPoints.Point6Y.ToString();
         }
 	}
 }

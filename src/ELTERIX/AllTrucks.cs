@@ -9,7 +9,7 @@ namespace ELTERIX
 {
     /// <summary>
     /// Keeps the truck catalogue in a dictionary keyed by model string. It is rebuilt from a fixed
-    /// table in AddAll, written to a semicolon-separated file, and read back. The dictionary works
+    /// table in AddAll, written to a separator-joined file, and read back. The dictionary works
     /// as a short-lived buffer, not a cache: GravarNoBD and GetNames both empty it when they
     /// finish. Instance methods change shared fields without locking, and Dictionary is not safe
     /// for concurrent writers, so one instance should be used from one thread at a time.
@@ -88,8 +88,8 @@ namespace ELTERIX
             // MsgTestTorkComp, 6 Modelo, 7 Calculo, 8 VolMotor, 9 X points, 10 Y points, 11
             // MapaGenerico, 12 Euro, 13 GenericModel, 14 AirEscapeTemperature, 15 MsgLeituraID, 16
             // validRotMin, 17 validRotMax. That makes 18 columns. Adding, removing or reordering a
-            // field here needs the same change to the indices there. The reader splits on ';', so
-            // this separator must be that character. No field may contain it, or every later
+            // field here needs the same change to the indices there. The reader splits on this
+            // same GetString359 separator. No field may contain it, or every later
             // column shifts by one.
             var truckDataPretified = t.Name +
                 StringTable.GetString359() + t.Marca +
@@ -1752,10 +1752,10 @@ namespace ELTERIX
                     // reach the column checks below.
                     if (line == StringTable.GetString1()) continue;
 
-                    // Each field is taken as-is between separators. A ';' inside a name, model or
-                    // other text field shifts every later column, and the row is then read with
-                    // the wrong meanings or throws.
-                    res = line.Split(';');
+                    // Each field is taken as-is between separators. A separator inside a name,
+                    // model or other text field shifts every later column, and the row is then
+                    // read with the wrong meanings or throws.
+                    res = line.Split(new[] { StringTable.GetString359() }, StringSplitOptions.None);
 
                     // Rows are queued without any column-count check. Short rows fail later,
                     // during parsing.
@@ -1771,7 +1771,7 @@ namespace ELTERIX
                 int n = 0;
                 // Rows whose third column is not an integer are skipped here, so a header or stray
                 // text line is dropped quietly. The row is indexed before TryParse runs: a line
-                // with fewer than three columns, such as one with no ';' at all, throws
+                // with fewer than three columns, such as one with no separator at all, throws
                 // IndexOutOfRangeException instead of being skipped. A row that passes this check
                 // but has fewer than 18 columns throws at the later indices.
                 if (!Int32.TryParse(row[2], out n))
@@ -1784,8 +1784,8 @@ namespace ELTERIX
                 String model = row[6];
                 // Only the first character of each message column is kept, matching the single
                 // char written by ToString on save. An empty column throws
-                // IndexOutOfRangeException here. A message char equal to ';' would be split into
-                // its own column on read and shift every field after it.
+                // IndexOutOfRangeException here. A message char equal to the separator would split
+                // into its own column on read and shift every field after it.
                 char mT = row[3][0];
                 char mTG = row[4][0];
                 char mTC = row[5][0];
@@ -1795,14 +1795,14 @@ namespace ELTERIX
                 // Calculo and VolMotor are kept as text. Nothing here parses them.
                 string calc = row[7]; //Calculo
                 String volumeMotor = row[8];
-                // The X and Y columns come back as arrays split on ':', so the point separator
-                // written by GetAllDataPrettified must be that character. Every point is followed
+                // The X and Y columns come back as arrays split on GetString133, the point
+                // separator written by GetAllDataPrettified. Every point is followed
                 // by a separator, so the split gives one more element than there were points. For
                 // example, six points written as "a:b:c:d:e:f:" split into seven elements, and the
                 // last one is empty. The file is always written from AddAll's arrays, never from
                 // read-back ones, so the extra element does not build up over repeated saves.
-                String[] x = row[9].Split(':');
-                String[] y = row[10].Split(':');
+                String[] x = row[9].Split(new[] { StringTable.GetString133() }, StringSplitOptions.None);
+                String[] y = row[10].Split(new[] { StringTable.GetString133() }, StringSplitOptions.None);
                 // MapaGenerico and GenericModel are written with bool.ToString, which gives "True"
                 // or "False". This comparison treats only an exact match with the LoadString2058
                 // text as true. Any other text, including a difference in letter case, reads as

@@ -1,15 +1,16 @@
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.Rendering;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.Rendering;
 using System.IO;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using PdfSharp.Pdf;
-using PdfSharp.Pdf.IO;
-using PdfSharp.Drawing;
-using PdfSharp.Drawing.Layout;
+using PdfSharpCore.Pdf;
+using PdfSharpCore.Pdf.IO;
+using PdfSharpCore.Drawing;
+using PdfSharpCore.Drawing.Layout;
+using PdfSharp = PdfSharpCore;
 using System.Collections;
 using System.Configuration;
 using App.Strings;
@@ -743,7 +744,7 @@ namespace ELTERIX
             XImage imgELTERIX = XImage.FromFile(StringTable.GetString511());
 
             XFont font = new XFont(StringTable.GetString1215(), 14);
-            XRect box = new XRect(380, 335, imgELTERIX.Width / 5, imgELTERIX.Height / 5);
+            XRect box = new XRect(380, 335, imgELTERIX.PixelWidth / 5, imgELTERIX.PixelHeight / 5);
 
             gfx.DrawImage(imgELTERIX, box);
 
@@ -1130,7 +1131,7 @@ namespace ELTERIX
             XRect box3_3 = new XRect(240, 40, imgInfo.PointWidth / 1.25, imgInfo.PointHeight / 1.25);
             gfx.DrawImage(imgInfo, box3_3);
 
-            XRect box6 = new XRect(425, 5, imgELTERIX.Width / 12.5, imgELTERIX.Height / 12.5);
+            XRect box6 = new XRect(425, 5, imgELTERIX.PixelWidth / 12.5, imgELTERIX.PixelHeight / 12.5);
             gfx.DrawImage(imgELTERIX, box6);
 
             gfx.DrawString(prefix, fontTrue, XBrushes.Black,

@@ -183,33 +183,33 @@ namespace ELTERIX
         {
 	        if (instrument == StringTable.GetString1389())
 	        {
-		        Curve.Point1Y(value[1]);
-		        m_captar.Point1X(value[0]);
+		        Curve.Point1Y = value[1];
+		        m_captar.Point1X = value[0];
 	        }
 	        else if (instrument == StringTable.GetString1390())
 	        {
-		        Curve.Point2Y(value[1]);
-		        m_captar.Point2X(value[0]);
+		        Curve.Point2Y = value[1];
+		        m_captar.Point2X = value[0];
 	        }
 	        else if (instrument == StringTable.GetString1391())
 	        {
-		        Curve.Point3Y(value[1]);
-		        m_captar.Point3X(value[0]);
+		        Curve.Point3Y = value[1];
+		        m_captar.Point3X = value[0];
 	        }
 	        else if (instrument == StringTable.GetString1392())
 	        {
-		        Curve.Point4Y(value[1]);
-		        m_captar.Point4X(value[0]);
+		        Curve.Point4Y = value[1];
+		        m_captar.Point4X = value[0];
 	        }
 	        else if (instrument == StringTable.GetString1393())
 	        {
-		        Curve.Point5Y(value[1]);
-		        m_captar.Point5X(value[0]);
+		        Curve.Point5Y = value[1];
+		        m_captar.Point5X = value[0];
 	        }
 	        else if (instrument == StringTable.GetString1394())
 	        {
-		        Curve.Point6Y(value[1]);
-		        m_captar.Point6X(value[0]);
+		        Curve.Point6Y = value[1];
+		        m_captar.Point6X = value[0];
 	        }
         }
     }

@@ -1,0 +1,109 @@
+using System.Collections.Generic;
+using System.Linq;
+using App.Strings;
+using Core;
+using Xunit;
+
+namespace ELTERIX.Tests
+{
+    public class CoreTests
+    {
+        [Fact]
+        public void ADFunction_FindsAKeysValueOnlyAfterAddADs()
+        {
+            ADFunction ads = new ADFunction();
+            Assert.Null(ads.GetAD(StringTable.GetString19()));
+
+            ads.AddADs();
+
+            Assert.Equal(StringTable.GetString20(), ads.GetAD(StringTable.GetString19()));
+            Assert.Equal(StringTable.GetString56(), ads.GetAD(StringTable.GetString55()));
+            Assert.Null(ads.GetAD(StringTable.GetString20()));
+        }
+
+        [Fact]
+        public void TableFormatter_LeavesOutNullFields_AndCutsLongOnes()
+        {
+            string longo = new string('x', 300);
+            string[] linhas = new TableFormatter().TranslateFile(new List<string> { "a", null, "b", longo, "c" });
+
+            Assert.Equal(new[] { "a  b", new string('x', TableFormatter.MaxLineLength), "c" }, linhas);
+        }
+
+        [Fact]
+        public void TableFormatter_PacksTheReportFieldsIntoAtMostSevenLines()
+        {
+            List<string> campos = Enumerable.Range(0, 26).Select(i => new string((char)('a' + i), 40)).ToList();
+
+            string[] linhas = new TableFormatter().TranslateFile(campos);
+
+            Assert.Equal(TableFormatter.MaxLines, linhas.Length);
+            Assert.All(linhas, l => Assert.True(l.Length <= TableFormatter.MaxLineLength));
+            Assert.StartsWith(campos[0] + "  " + campos[1], linhas[0]);
+        }
+    }
+
+    public class EconomyMonitorTests
+    {
+        private static EconomyMonitor Monitor(int rotMin = 0, int rotMax = 0)
+        {
+            EconomyMonitor monitor = new EconomyMonitor();
+            monitor.AssignTruck(new Truck { Marca = StringTable.GetString61(), validRotMin = rotMin, validRotMax = rotMax });
+            return monitor;
+        }
+
+        [Theory]
+        [InlineData(700f, 0, 0, "1300", "2700")]
+        [InlineData(1000f, 0, 0, "1500", "2100")]
+        [InlineData(2000f, 0, 0, "1350", "1900")]
+        [InlineData(2500f, 0, 0, "1050", "1400")]
+        [InlineData(1000f, 1100, 1700, "1100", "1700")]
+        public void RotationRange_PicksTheBand_AndTheTrucksLimitsOverrideIt(float referencia, int rotMin, int rotMax, string minimo, string maximo)
+        {
+            Assert.Equal(minimo + StringTable.GetString58() + maximo, Monitor(rotMin, rotMax).RotationRange(referencia));
+        }
+
+        [Theory]
+        [InlineData(400, 400)]
+        [InlineData(2000, 2000)]
+        [InlineData(3000, 0)]
+        public void Consumption_Absolute_AcceptsUpToTheBrandsMaximum(double valor, double esperado)
+        {
+            EconomyMonitor monitor = Monitor();
+            monitor.LoadProfile(StringTable.GetString62() + "&" + StringTable.GetString62());
+            monitor.Consumption(valor);
+            Assert.Equal(esperado, monitor.Consumption());
+        }
+
+        [Theory]
+        [InlineData(90, 90)]
+        [InlineData(450, 450)]
+        [InlineData(600, 0)]
+        public void Consumption_Percent_AcceptsUpToTheMaximumAsShareOfCapacity(double valor, double esperado)
+        {
+            EconomyMonitor monitor = Monitor();
+            monitor.LoadProfile(StringTable.GetString62() + "&" + StringTable.GetString63());
+            monitor.Consumption(valor);
+            Assert.Equal(esperado, monitor.Consumption());
+        }
+
+        [Fact]
+        public void Rpm_TracksMinAndMaxOnlyWhileRecording_UntilReset()
+        {
+            EconomyMonitor monitor = Monitor();
+            monitor.Rpm(5000);
+            monitor.Recording(true);
+            monitor.Rpm(1500);
+            monitor.Rpm(900);
+            monitor.Rpm(2000);
+
+            Assert.Equal(900, monitor.MinRpm());
+            Assert.Equal(2000, monitor.MaxRpm());
+            Assert.Equal(1466.67, monitor.AverageRpm());
+
+            monitor.ResetStatistics();
+            Assert.Equal(-10, monitor.MinRpm());
+            Assert.Equal(0, monitor.AverageRpm());
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System.Linq;
+using System.Windows.Forms;
+using App.Strings;
+using Core;
+using Xunit;
+
+namespace ELTERIX.Tests
+{
+    public class TelasTests
+    {
+        [Fact]
+        public void Form1_OpensWithTheInspectionInputs_AndTheTestsWaitForATruck()
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                AllTexts texts = new PortugueseTexts();
+                Assert.Equal(texts.ResponsavelVistoria(), Ui.Field<Label>(form, "lblResponsavel").Text);
+                Assert.Equal(texts.Chassi(), Ui.Field<Label>(form, "lblChassi").Text);
+                Assert.Equal(texts.Placa(), Ui.Field<Label>(form, "lblPlaca").Text);
+                Assert.Equal(texts.SerialELTERIX(), Ui.Field<Label>(form, "lblSerial").Text);
+                Assert.True(Ui.Field<TextBox>(form, "txtPlaca").Visible);
+                Assert.False(Ui.Field<Button>(form, "btnTorqueGenerico").Enabled);
+                Assert.False(Ui.Field<Button>(form, "btnTorqueComparativo").Enabled);
+            }
+        }
+
+        [Fact]
+        public void Form1_ChoosingBrandAndModel_GivesTheCatalogueTruck()
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                Ui.WhileModal(() => Ui.Field<Button>(form, "btnEscolherCaminhao").PerformClick(), dialog =>
+                {
+                    EscolherMarcaModelo escolha = (EscolherMarcaModelo)dialog;
+                    Ui.Field<ComboBox>(escolha, "_cb_Marcas").SelectedItem = StringTable.GetString455();
+                    Ui.Field<ComboBox>(escolha, "_cb_Modelos").SelectedItem = StringTable.CachedString1810();
+                    Ui.Field<Button>(escolha, "_btn").PerformClick();
+                });
+
+                Assert.Equal(StringTable.GetString455(), form.Marca);
+                Assert.Equal(StringTable.CachedString1810(), form.Modelo);
+                Assert.Equal(StringTable.GetString61(), form.Caminhao.Marca);
+                Assert.Equal(1150, form.Caminhao.ToqueMax);
+                Assert.Equal(StringTable.CachedString1810(), Ui.Field<Label>(form, "lblModeloEscolhido").Text);
+                Assert.True(Ui.Field<Button>(form, "btnTorqueGenerico").Enabled);
+            }
+        }
+
+        [Fact]
+        public void Form1_CancellingTheChoice_KeepsNoTruck()
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                Ui.WhileModal(() => Ui.Field<Button>(form, "btnEscolherCaminhao").PerformClick(), dialog => dialog.Close());
+
+                Assert.Null(form.Caminhao);
+                Assert.False(Ui.Field<Button>(form, "btnTorqueComparativo").Enabled);
+            }
+        }
+
+        [Theory]
+        [InlineData("BUTowK")]
+        [InlineData("BUSwK42K")]
+        public void SeleCentral_EachButtonClosesWithItsChoice(string botao)
+        {
+            using (SeleCentral central = new SeleCentral())
+            {
+                central.Show();
+                Assert.Equal(StringTable.GetString1(), central.Escolha);
+
+                Ui.Field<Button>(central, botao).PerformClick();
+
+                string esperado = botao == "BUTowK" ? StringTable.LoadString2061() : StringTable.GetString330();
+                Assert.Equal(esperado, central.Escolha);
+                Assert.Equal(DialogResult.OK, central.DialogResult);
+            }
+        }
+    }
+}
