@@ -26,7 +26,7 @@ serial_start() {
 }
 
 serial_stop() {
-    kill "$device_pid" "$socat_pid" 2>/dev/null
-    wait "$device_pid" "$socat_pid" 2>/dev/null
+    kill "$device_pid" "$socat_pid" 2>/dev/null || true
+    wait "$device_pid" "$socat_pid" 2>/dev/null || true
     rm -rf "$serial_dir"
 }
