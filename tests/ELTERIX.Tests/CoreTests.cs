@@ -63,26 +63,21 @@ namespace ELTERIX.Tests
             Assert.Equal(minimo + StringTable.GetString58() + maximo, Monitor(rotMin, rotMax).RotationRange(referencia));
         }
 
+        /// <summary>
+        /// Absolute: up to the capacity (500), then flagged up to the brand's maximum (2500), else
+        /// 0. Percent: up to 100, then flagged up to the maximum as a share of capacity (500), else 0.
+        /// </summary>
         [Theory]
-        [InlineData(400, 400)]
-        [InlineData(2000, 2000)]
-        [InlineData(3000, 0)]
-        public void Consumption_Absolute_AcceptsUpToTheBrandsMaximum(double valor, double esperado)
+        [InlineData(false, 400, 400)]
+        [InlineData(false, 2000, 2000)]
+        [InlineData(false, 3000, 0)]
+        [InlineData(true, 90, 90)]
+        [InlineData(true, 450, 450)]
+        [InlineData(true, 600, 0)]
+        public void Consumption_KeepsOnlyValuesInsideTheProfilesBand(bool percentual, double valor, double esperado)
         {
             EconomyMonitor monitor = Monitor();
-            monitor.LoadProfile(StringTable.GetString62() + "&" + StringTable.GetString62());
-            monitor.Consumption(valor);
-            Assert.Equal(esperado, monitor.Consumption());
-        }
-
-        [Theory]
-        [InlineData(90, 90)]
-        [InlineData(450, 450)]
-        [InlineData(600, 0)]
-        public void Consumption_Percent_AcceptsUpToTheMaximumAsShareOfCapacity(double valor, double esperado)
-        {
-            EconomyMonitor monitor = Monitor();
-            monitor.LoadProfile(StringTable.GetString62() + "&" + StringTable.GetString63());
+            monitor.LoadProfile(StringTable.GetString62() + "&" + (percentual ? StringTable.GetString63() : StringTable.GetString62()));
             monitor.Consumption(valor);
             Assert.Equal(esperado, monitor.Consumption());
         }

@@ -102,13 +102,7 @@ namespace ELTERIX.Tests
             using (Form1 form = new Form1())
             {
                 form.Show();
-                Ui.WhileModal(() => Ui.Field<Button>(form, "btnEscolherCaminhao").PerformClick(), dialog =>
-                {
-                    EscolherMarcaModelo escolha = (EscolherMarcaModelo)dialog;
-                    Ui.Field<ComboBox>(escolha, "_cb_Marcas").SelectedItem = StringTable.GetString455();
-                    Ui.Field<ComboBox>(escolha, "_cb_Modelos").SelectedItem = StringTable.CachedString1810();
-                    Ui.Field<Button>(escolha, "_btn").PerformClick();
-                });
+                Ui.EscolherCaminhao(form, StringTable.GetString455(), StringTable.CachedString1810());
                 Ui.Field<TextBox>(form, "txtResponsavel").Text = "Inspetor";
                 Ui.Field<TextBox>(form, "txtPlaca").Text = "ABC1234";
 

@@ -38,6 +38,19 @@ namespace ELTERIX.Tests
             }
         }
 
+        /// <summary>
+        /// Chooses a brand and a model in Form1's chooser, as a user would.
+        /// </summary>
+        public static void EscolherCaminhao(Form1 form, string marca, string modelo)
+        {
+            WhileModal(() => Field<Button>(form, "btnEscolherCaminhao").PerformClick(), dialog =>
+            {
+                Field<ComboBox>(dialog, "_cb_Marcas").SelectedItem = marca;
+                Field<ComboBox>(dialog, "_cb_Modelos").SelectedItem = modelo;
+                Field<Button>(dialog, "_btn").PerformClick();
+            });
+        }
+
         public static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
