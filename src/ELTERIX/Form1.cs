@@ -23,6 +23,11 @@ namespace ELTERIX
         public string Modelo { get; private set; } = StringTable.GetString1();
 
         /// <summary>
+        /// SeleCentral's Escolha; GetString1 until a central is chosen.
+        /// </summary>
+        public string Central { get; private set; } = StringTable.GetString1();
+
+        /// <summary>
         /// The brand texts EscolherMarcaModelo compares when it lists the models.
         /// </summary>
         private static readonly string[] MarcasDoCatalogo =
@@ -114,7 +119,12 @@ namespace ELTERIX
         private void btnSeleCentral_Click(object sender, EventArgs e)
         {
             using (SeleCentral escolha = new SeleCentral())
-                escolha.ShowDialog(this);
+            {
+                if (escolha.ShowDialog(this) != DialogResult.OK)
+                    return;
+                Central = escolha.Escolha;
+            }
+            lblCentralEscolhida.Text = Central;
         }
 
         private void btnDebugSerial_Click(object sender, EventArgs e)

@@ -60,16 +60,18 @@ namespace ELTERIX.Tests
         [InlineData("BUSwK42K")]
         public void SeleCentral_EachButtonClosesWithItsChoice(string botao)
         {
-            using (SeleCentral central = new SeleCentral())
+            using (Form1 form = new Form1())
             {
-                central.Show();
-                Assert.Equal(StringTable.GetString1(), central.Escolha);
+                form.Show();
+                Assert.Equal(StringTable.GetString1(), form.Central);
 
-                Ui.Field<Button>(central, botao).PerformClick();
+                Ui.WhileModal(() => Ui.Field<Button>(form, "btnSeleCentral").PerformClick(),
+                    dialog => Ui.Field<Button>(dialog, botao).PerformClick());
 
                 string esperado = botao == "BUTowK" ? StringTable.LoadString2061() : StringTable.GetString330();
-                Assert.Equal(esperado, central.Escolha);
-                Assert.Equal(DialogResult.OK, central.DialogResult);
+                Assert.Equal(esperado, form.Central);
+                Assert.Equal(esperado, Ui.Field<Label>(form, "lblCentralEscolhida").Text);
+                Assert.Empty(Application.OpenForms.OfType<SeleCentral>());
             }
         }
     }
