@@ -11,5 +11,5 @@ trap serial_stop EXIT
 if [ -n "${DISPLAY:-}" ]; then
     LD_PRELOAD="$PTYSHIM" mono "$LAUNCHER"
 else
-    xvfb-run -a -s "-screen 0 1280x1024x24" env LD_PRELOAD="$PTYSHIM" mono "$LAUNCHER"
+    xvfb-run -a -s "-screen 0 1920x1080x24" env LD_PRELOAD="$PTYSHIM" mono "$LAUNCHER"
 fi

@@ -29,7 +29,7 @@ namespace Core
 
         /// <summary>
         /// Adds xy[0], xy[1] to the chart's first series. After Series.Clear the chart has none,
-        /// so a line series on the first area is created.
+        /// so a series on the first area is created: a line when continuo, else points.
         /// </summary>
         public void PlotSample(Chart chart, double[] xy, bool continuo)
         {
@@ -37,7 +37,7 @@ namespace Core
             {
                 Series series = new Series();
                 series.ChartArea = chart.ChartAreas[0].Name;
-                series.ChartType = SeriesChartType.Line;
+                series.ChartType = continuo ? SeriesChartType.Line : SeriesChartType.Point;
                 chart.Series.Add(series);
             }
             chart.Series[0].Points.AddXY(xy[0], xy[1]);

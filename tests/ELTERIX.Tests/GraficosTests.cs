@@ -45,8 +45,13 @@ namespace ELTERIX.Tests
             plotter.PlotSample(chart, new double[] { 1500, 420 }, false);
 
             Assert.Single(chart.Series);
+            Assert.Equal(SeriesChartType.Point, chart.Series[0].ChartType);
             Assert.Equal(new[] { 1000.0, 1500.0 }, chart.Series[0].Points.Select(p => p.XValue));
             Assert.Equal(420, chart.Series[0].Points[1].YValues[0]);
+
+            chart.Series.Clear();
+            plotter.PlotSample(chart, new double[] { 2, 350 }, true);
+            Assert.Equal(SeriesChartType.Line, chart.Series[0].ChartType);
         }
 
         [Fact]
