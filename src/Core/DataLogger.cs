@@ -236,8 +236,8 @@ namespace Core
                 saved = false;
             }
 
-            // The queue is emptied even when the write failed, so those lines are gone.
-            m_queueLines.Clear();
+            // The queue is emptied only once it was written, so a failed save can be tried again.
+            if (saved) m_queueLines.Clear();
             return saved;
         }
 

@@ -237,7 +237,7 @@ namespace Core
             }
             this.accelerationSamples.Enqueue((double)this.acceleration);
             this.minAcceleration = ((this.minAcceleration != -10f) ? this.minAcceleration : this.acceleration);
-            this.minAcceleration = ((ad <= this.minAcceleration) ? ad : this.minAcceleration);
+            this.minAcceleration = ((this.acceleration <= this.minAcceleration) ? this.acceleration : this.minAcceleration);
             this.maxAcceleration = ((this.maxAcceleration != -10.0) ? this.maxAcceleration : ((double)this.acceleration));
             this.maxAcceleration = (((double)ad >= this.maxAcceleration) ? ((double)ad) : this.maxAcceleration);
         }
@@ -1026,7 +1026,7 @@ namespace Core
         {
             decimal retCont;
             retCont = 0M;
-            retCont += 15.57M;
+            retCont += 14.57M;
             retCont *= this.ComputeFuelDensity();
             retCont *= 0.833M;
             retCont *= this.FuelTotal();

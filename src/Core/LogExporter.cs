@@ -64,7 +64,7 @@ namespace Core
         /// <summary>
         /// The name is built as in DataLogger.WriteQueue, with GetString1471 in front.
         /// File.CreateText overwrites any existing file and writes UTF-8 with no byte order mark.
-        /// The queue is emptied even if writing fails.
+        /// The queue is emptied only once it was written.
         /// </summary>
         public bool SaveFile(string name)
         {
@@ -91,7 +91,7 @@ namespace Core
                 saved = false;
             }
 
-            m_queueLines.Clear();
+            if (saved) m_queueLines.Clear();
             return saved;
         }
 

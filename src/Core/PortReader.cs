@@ -87,6 +87,7 @@ namespace Core
         {
             string ret = StringTable.GetString77();
             rec = StringTable.GetString1();
+            _buffer.Clear();
             sp = arg;
             bool concluido = false;
             bool continua = true;
@@ -284,8 +285,8 @@ namespace Core
                 /* Encaixotando os dados */
                 if (index1 == 8)
                 {
-                    // A block is stored only when the byte after it arrives. The bytes collected
-                    // in the last block, full or not, are never added to ListaBuffer.
+                    // A block is stored when the byte after it arrives; the last one, if full, after
+                    // the loop. A last block cut short is left out.
                     index1 = 0;
                     // Buffer is overwritten in place, so each finished block must be copied before
                     // it is stored.
@@ -297,6 +298,8 @@ namespace Core
                 Buffer[index1] = dado;
                 index1++;
             }
+            if (index1 == 8)
+                ListaBuffer.Add(Buffer);
 
             /* Formatando o retorno*/
             StringBuilder ret1 = new StringBuilder();
@@ -826,6 +829,9 @@ namespace Core
             SerialPort sp = null;
             // openPort returns null only when every port name has been tried without the truck
             // answering. Otherwise it returns the port object whose reply contained tag.
+            attempt = 0;
+            erro = false;
+            rec = StringTable.GetString1();
             descobrirPorta();
 
             /* Abrindo a Porta Serial */
@@ -885,28 +891,32 @@ namespace Core
         /* Funcao para buffurar o valor que veio da porta serial */
         private void sp_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            if (!sp.IsOpen) return;
-
-            char[] rec2 = new char[sp.BytesToRead];
-
-            // In binary mode the bytes go only to _buffer, and rec2 is never filled. Its
-            // BytesToRead slots stay '\0' and are still appended to rec below.
-            if (Binary)
+            // Takes the same lock as fecharPort, so the port cannot close in the middle of a read.
+            lock (sp)
             {
-                byte[] rec3 = new byte[sp.BytesToRead];
-                sp.Read(rec3, 0, rec3.Length);
-                foreach (byte ss in rec3) _buffer.Add(ss);
+                if (!sp.IsOpen) return;
+
+                char[] rec2 = new char[sp.BytesToRead];
+
+                // In binary mode the bytes go only to _buffer, and rec2 is never filled. Its
+                // BytesToRead slots stay '\0' and are still appended to rec below.
+                if (Binary)
+                {
+                    byte[] rec3 = new byte[sp.BytesToRead];
+                    sp.Read(rec3, 0, rec3.Length);
+                    foreach (byte ss in rec3) _buffer.Add(ss);
+                }
+                else
+                    sp.Read(rec2, 0, rec2.Length);
+
+
+                for (int i = 0; i < rec2.Length; i++)
+                    rec = rec + char.ToString(rec2[i]);
+
+                // This flag drives port discovery in openPort. It is true when the accumulated text
+                // contains tag.
+                erro = rec.Contains(tag);
             }
-            else
-                sp.Read(rec2, 0, rec2.Length);
-
-
-            for (int i = 0; i < rec2.Length; i++)
-                rec = rec + char.ToString(rec2[i]);
-
-            // This flag drives port discovery in openPort. It is true when the accumulated text
-            // contains tag.
-            erro = rec.Contains(tag);
         }
         private void descobrirPorta()
         {
@@ -956,12 +966,12 @@ namespace Core
             {
                 try
                 {
+                    // A new delegate with the same target and method compares equal, so this
+                    // removes a handler added by ports_scan, also from a port that failed to open.
+                    sp.DataReceived -= new SerialDataReceivedEventHandler(sp_DataReceived);
                     if (!sp.IsOpen)
                         return;
 
-                    // A new delegate with the same target and method compares equal, so this
-                    // removes a handler added by ports_scan.
-                    sp.DataReceived -= new SerialDataReceivedEventHandler(sp_DataReceived);
                     sp.Close();
                 }
                 catch { }

@@ -34,6 +34,8 @@ namespace Core
             {
                 using (StreamWriter writer = File.CreateText(pathExato))
                 {
+                    foreach (string linha in this.headerLines)
+                        writer.WriteLine(linha);
                     // An empty list still creates the file and returns true.
                     foreach (double[] array in GetRecords())
                     {

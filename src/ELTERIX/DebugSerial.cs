@@ -20,6 +20,7 @@ namespace ELTERIX
     {
         // Serial
         SerialPort port = new SerialPort();
+        Task<bool> tarefaTeste;
         public string SerialPortSelect = StringTable.GetString179();
         string BaudRate = StringTable.GetString127();
         string DataBits = StringTable.GetString128();
@@ -276,6 +277,7 @@ namespace ELTERIX
                     // While the port is open this assignment throws and the remaining settings are
                     // skipped. The catch lets the disconnect still go ahead.
                     port.PortName = SerialPortSelect;
+                    port.DataReceived -= new SerialDataReceivedEventHandler(SerialDataRecevice);
                     port.DataReceived += new SerialDataReceivedEventHandler(SerialDataRecevice);
                     // A parse failure lands in the catch and leaves the earlier settings in place.
                     port.BaudRate = int.Parse(BaudRate);
@@ -493,8 +495,9 @@ namespace ELTERIX
 
             // The task is not awaited, and the sweep runs on the UI thread between its delays. It
             // also starts when the box is unchecked. Then the start values and, 5 s later, 280 and
-            // 240 are still applied, but the loop exits at once.
-            var task = TestSendingTasks();
+            // 240 are still applied, but the loop exits at once. A new sweep starts only once the
+            // last one has ended.
+            if (tarefaTeste == null || tarefaTeste.IsCompleted) tarefaTeste = TestSendingTasks();
         }
 
         /// <summary>
@@ -532,7 +535,8 @@ namespace ELTERIX
                 // Minus one on multiples of 8, else plus one on multiples of 7. That is 50 of each
                 // over the run, so the value ends back at 240.
                 AuxBaudRate1.Value += (i % 8 == 0 ? -1 : (i % 7 == 0) ? 1 : 0);
-                if (i % 2 == 0) POOPBaudRate.Value += 25;
+                // This one stops rising at its maximum.
+                if (i % 2 == 0) POOPBaudRate.Value = Math.Min(POOPBaudRate.Value + 25, POOPBaudRate.Maximum);
 
                 // At i = 0 and 300, which divide by both 50 and 60, only the plus branch runs.
                 // From 8 the value ends at 8 + 8 - 5 = 11, and the other goes from 52 to 68.
@@ -574,10 +578,11 @@ namespace ELTERIX
 
         /// <summary>
         /// Sends queue10 twenty times, 250 ms apart, on the UI thread, so the window and the serial
-        /// replies stall for about 5 s.
+        /// replies stall for about 5 s. Nothing is sent while the port is closed.
         /// </summary>
         private void Send_queue10(object sender, EventArgs e)
         {
+            if (!port.IsOpen) return;
             for (int i = 0; i < 20; i++)
             {
                 foreach (var item in queue10)
@@ -594,6 +599,7 @@ namespace ELTERIX
             {
                 components.Dispose();
             }
+            if (disposing) port.Dispose();
             base.Dispose(disposing);
         }
 

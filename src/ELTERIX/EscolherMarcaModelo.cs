@@ -141,9 +141,9 @@ namespace ELTERIX
                 names = Trucks.GetNamesMAN(StringTable.GetString477(), false);
 
             // A null list means the brand text matched no branch, so it goes back unchanged and
-            // the caller keeps the current model list. When ExcludeVM is true, no entry is
+            // the caller keeps the current model list. When ExcludeVM is false, no entry is
             // removed.
-            if (ExcludeVM || names == null)
+            if (!ExcludeVM || names == null)
                 return names;
 
             // Limpar os elementos do VM da lista

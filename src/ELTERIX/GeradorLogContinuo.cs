@@ -68,13 +68,14 @@ namespace ELTERIX
 
             return Results;
         }
-        private void clearTempFiles()
+        private void clearTempFiles(List<string> unidos)
         {
             DirectoryInfo d = new DirectoryInfo(Global.DiretorioArquivosTemp);
             FileInfo[] Files = d.GetFiles("*.eco", SearchOption.TopDirectoryOnly);
 
             foreach (FileInfo file in Files)
             {
+                if (!unidos.Contains(file.Name)) continue;
                 File.Delete(file.FullName);
             }
         }
@@ -114,6 +115,7 @@ namespace ELTERIX
             var files_temp = getTempFiles();
             int TOT = files_temp.Count;
             int complete = 0;
+            List<string> unidos = new List<string>();
 
             label1.Text = "Unindo Arquivos de LOG... contando: " + TOT.ToString();
             pBar1.Maximum = TOT;
@@ -121,10 +123,9 @@ namespace ELTERIX
             foreach (string f in files_temp)
             {
                 var file_string = new List<string>(File.ReadAllLines(Global.DiretorioArquivosTemp + f));
-                // Drops the first two lines of every temp file before appending, so each file must
-                // have at least two lines.
-                file_string.RemoveAt(0);
-                file_string.RemoveAt(0);
+                // Drops the first two lines of every temp file before appending; a shorter file
+                // adds nothing.
+                file_string.RemoveRange(0, Math.Min(2, file_string.Count));
                 
                 try
                 {
@@ -136,6 +137,7 @@ namespace ELTERIX
                     }
 
                     complete += 1;
+                    unidos.Add(f);
                     pBar1.Value += 1;
                     label1.Text = complete.ToString() + " / " + TOT.ToString();
                 } catch { }
@@ -146,8 +148,8 @@ namespace ELTERIX
             
             Executar = false;
 
-            // Deletes every .eco file in the folder, including ones the merge skipped.
-            clearTempFiles();
+            // Deletes only the .eco files whose lines were appended; skipped ones stay.
+            clearTempFiles(unidos);
         }
     }
 }

@@ -454,18 +454,20 @@ namespace ELTERIX
             obdTableRow.Cells[2].AddParagraph(StringTable.GetString1185());
             obdTableRow.Cells[4].AddParagraph(StringTable.GetString1186());
 
-            string[] maxValues = { Rel_RotMax, Rel_CargaMin, Rel_NOxMax, StringTable.GetString321(), StringTable.GetString321(), StringTable.GetString321(), StringTable.GetString321() };
-            string[] minValues = { Rel_RotMin, Rel_CargaMax, Rel_NOxMin, StringTable.GetString321(), StringTable.GetString321(), StringTable.GetString321(), StringTable.GetString321() };
+            string[] maxValues = { Rel_RotMax, Rel_CargaMax, Rel_NOxMax, StringTable.GetString321(), StringTable.GetString321(), StringTable.GetString321(), StringTable.GetString321() };
+            string[] minValues = { Rel_RotMin, Rel_CargaMin, Rel_NOxMin, StringTable.GetString321(), StringTable.GetString321(), StringTable.GetString321(), StringTable.GetString321() };
             string[] acceptedValues = { StringTable.GetString1187(), StringTable.GetString1187(), StringTable.GetString321(), StringTable.GetString321(), StringTable.GetString321(), StringTable.GetString321(), StringTable.GetString321() };
             string[] calcValues = { StringTable.GetString1188(), StringTable.GetString1189(), StringTable.GetString1190() + (!isEuro6 ? StringTable.GetString1192() : StringTable.GetString1191()), StringTable.GetString1193(), StringTable.GetString1194() + Rel_TempParAntes, StringTable.GetString1194() + Rel_TempParDepois, StringTable.GetString1195() };
 
             for (int i = 0; i < VALUES.Length; i++)
             {
                 // A model containing this marker drops rows 4 and 5 (VALUES.Length − 3 and − 2).
-                // Otherwise only row 5 is dropped, and only when TemTempCatalisador2 is false.
-                // TemTempCatalisador1 is not consulted here.
+                // Otherwise row 4 is dropped when TemTempCatalisador1 is false, and row 5 when
+                // TemTempCatalisador2 is false.
                 if (!(Rel_Modelo.Contains(StringTable.GetString1196()) && (i == VALUES.Length - 2 || i == VALUES.Length - 3)))
                 {
+                    if (!TemTempCatalisador1 && i == VALUES.Length - 3)
+                        continue;
                     if (!TemTempCatalisador2 && i == VALUES.Length - 2)
                         continue;
                     var row = OBDtable.AddRow();

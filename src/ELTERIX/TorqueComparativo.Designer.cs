@@ -28,6 +28,10 @@ namespace ELTERIX
 			if (disposing && components != null) {
 				components.Dispose();
 			}
+			if (disposing) {
+				chartTimer.Dispose();
+				lampTimer.Dispose();
+			}
 			base.Dispose(disposing);
 		}
 		

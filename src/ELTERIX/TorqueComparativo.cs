@@ -78,12 +78,14 @@ namespace ELTERIX
 
 		/// <summary>
 		/// Reads only what is buffered now and passes the whole accumulated text on, not just this
-		/// read.
+		/// read. A read queued before the port was closed finds nothing to read.
 		/// </summary>
 		private void ReadSerialData()
 		{
 			lock (serialPort)
 			{
+				if (!serialPort.IsOpen)
+					return;
 				char[] buffer = new char[serialPort.BytesToRead];
 				serialPort.Read(buffer, 0, buffer.Length);
 				foreach (char c in buffer)
@@ -320,7 +322,7 @@ namespace ELTERIX
 
 		/// <summary>
 		/// If Open throws, nothing changes: the button keeps its connect text and Iniciar stays
-		/// disabled.
+		/// disabled, and the user is told.
 		/// </summary>
 		private void OpenPort()
 		{
@@ -333,6 +335,7 @@ namespace ELTERIX
 			}
 			catch
 			{
+				MessageBox.Show(Txts.AvisoErroComunicacao());
 			}
 		}
 

@@ -262,12 +262,15 @@ namespace ELTERIX
         /// Runs on the UI thread through BeginInvoke and reads every byte available at that moment.
         /// The lock on _serialPort keeps CloseConnectionThread from closing the port in the middle
         /// of this read. When an earlier call already drained the data, BytesToRead is 0, nothing
-        /// is appended and the accumulated text is parsed again.
+        /// is appended and the accumulated text is parsed again. A read queued before the port was
+        /// closed finds nothing to read.
         /// </summary>
         private void SetText()
         {
             lock (_serialPort)
             {
+                if (!_serialPort.IsOpen)
+                    return;
                 char[] _caracteres = new char[_serialPort.BytesToRead];
                 _serialPort.Read(_caracteres, 0, _caracteres.Length);
                 for (int i = 0; i < _caracteres.Length; i++)
@@ -814,7 +817,8 @@ namespace ELTERIX
         }
         /// <summary>
         /// On success the device receives TestTruck.MsgTest. Any exception from Open leaves the
-        /// port closed and the label unchanged. The port object is kept, so the next press retries.
+        /// port closed and the label unchanged, and the user is told. The port object is kept, so
+        /// the next press retries.
         /// </summary>
         private void TryOpenCom()
         {
@@ -827,6 +831,7 @@ namespace ELTERIX
             }
             catch
             {
+                MessageBox.Show(Txts.AvisoErroComunicacao());
             }
         }
         private void CloseConnectionThread()
@@ -847,6 +852,7 @@ namespace ELTERIX
             System.Threading.Thread _trdConnect_Close = new System.Threading.Thread(this.CloseConnectionThread);
             _trdConnect_Close.Start();
             _trdConnect_Close.Join();
+            LblConnect.Text = Txts.Conectar();
 
         }
         private void ConectButtonPressed(object sender, EventArgs e)
@@ -1557,6 +1563,11 @@ namespace ELTERIX
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                LoopDeExecucao.Dispose();
+                _TimerPopUpPusherIndicator.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -261,8 +261,7 @@ namespace DeviceStandIn
         }
 
         /// <summary>
-        /// The binary reply to 'V': 8-byte blocks, each tagged by its first byte. A block counts
-        /// once a later byte arrives, so the first block is sent again at the end.
+        /// The binary reply to 'V': 8-byte blocks, each tagged by its first byte.
         /// </summary>
         private byte[] Binario()
         {
@@ -280,7 +279,6 @@ namespace DeviceStandIn
                 Bloco(0x20, Rpm7.Substring(3) + "001"),
                 Bloco(0x21, Torque7),
             };
-            blocos.Add(blocos[0]);
             return blocos.SelectMany(b => b).ToArray();
         }
 

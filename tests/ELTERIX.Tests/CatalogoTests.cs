@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using App.Strings;
@@ -64,6 +66,34 @@ namespace ELTERIX.Tests
 
                 Assert.Equal(DialogResult.OK, escolha.DialogResult);
                 Assert.Equal(StringTable.GetString1() + StringTable.GetString455() + StringTable.GetString453() + StringTable.CachedString1810(), escolha.Retorno);
+            }
+        }
+
+        /// <summary>
+        /// A VM model: a copy of a catalogue row whose model name holds the VM mark.
+        /// </summary>
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void EscolherMarcaModelo_ExcludeVM_LeavesOutTheVMModels(bool excluir)
+        {
+            new AllTrucks().GetTruck(StringTable.GetString1474());
+            string separador = StringTable.GetString359();
+            string[] colunas = File.ReadAllLines(StringTable.GetString1472())
+                .Select(linha => linha.Split(new[] { separador }, StringSplitOptions.None))
+                .First(c => c.Length > 6 && c[6] == StringTable.CachedString1810());
+            string modeloVM = colunas[6] = StringTable.CachedString1810() + StringTable.GetString60();
+            File.AppendAllLines(StringTable.GetString1472(), new[] { string.Join(separador, colunas) });
+
+            using (EscolherMarcaModelo escolha = new EscolherMarcaModelo { Marcas = new[] { StringTable.GetString455() }, ExcludeVM = excluir })
+            {
+                escolha.AddMarcas();
+                escolha.Show();
+                Ui.Field<ComboBox>(escolha, "_cb_Marcas").SelectedIndex = 0;
+
+                string[] modelos = Ui.Field<ComboBox>(escolha, "_cb_Modelos").Items.Cast<string>().ToArray();
+                Assert.Contains(StringTable.CachedString1810(), modelos);
+                Assert.Equal(!excluir, modelos.Contains(modeloVM));
             }
         }
     }

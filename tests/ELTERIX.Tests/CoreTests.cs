@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
 using System.Linq;
 using App.Strings;
 using Core;
@@ -99,6 +102,88 @@ namespace ELTERIX.Tests
             monitor.ResetStatistics();
             Assert.Equal(-10, monitor.MinRpm());
             Assert.Equal(0, monitor.AverageRpm());
+        }
+
+        [Fact]
+        public void Acceleration_ANegativeReadingCountsAsZero_AlsoInTheMinimum()
+        {
+            EconomyMonitor monitor = Monitor();
+            monitor.Recording(true);
+            monitor.Acceleration(2f);
+            monitor.Acceleration(-3f);
+
+            Assert.Equal(0f, monitor.Acceleration());
+            Assert.Equal(0f, monitor.MinAcceleration());
+        }
+
+        /// <summary>
+        /// Flow = 14.57 × density (20.9 / (20.9 − 10.45) = 2) × 0.833 × fuel 1 = 24.27, to one
+        /// place 24.3; computing the ratio keeps the flow as TripCost.
+        /// </summary>
+        [Fact]
+        public void ComputeRatio_AccelerationProfile_TakesTheFlowFromTheBaseFactor()
+        {
+            EconomyMonitor monitor = Monitor();
+            monitor.LoadProfile(StringTable.GetString62() + "&" + StringTable.GetString62());
+            monitor.FuelTotal(1M);
+            monitor.Acceleration(10.45f);
+
+            monitor.ComputeRatio();
+
+            Assert.Equal(24.3M, monitor.TripCost());
+        }
+    }
+
+    /// <summary>
+    /// The session log and the test log name their files after the date and time, whose slashes
+    /// the hidden texts would replace; a culture that writes none keeps the name a plain file.
+    /// </summary>
+    public class RegistrosTests : IDisposable
+    {
+        private readonly CultureInfo cultura = CultureInfo.CurrentCulture;
+
+        public RegistrosTests()
+        {
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        }
+
+        public void Dispose()
+        {
+            CultureInfo.CurrentCulture = cultura;
+        }
+
+        private static string[] LinhasDoArquivo(string prefixo, string nome)
+        {
+            return File.ReadAllLines(Directory.GetFiles(".", prefixo + nome + "*").Single());
+        }
+
+        [Fact]
+        public void DataLogger_AFailedSaveKeepsTheQueuedLines_ForTheNextSave()
+        {
+            DataLogger logger = new DataLogger();
+            logger.QueueLine("linha1");
+            string nome = "sessao" + Guid.NewGuid().ToString("N");
+
+            Assert.False(logger.SaveSession(Path.Combine("pasta-ausente", nome)));
+            Assert.True(logger.SaveSession(nome));
+
+            Assert.Equal("linha1", LinhasDoArquivo(StringTable.GetString500(), nome).Last());
+        }
+
+        [Fact]
+        public void RecordExporter_WritesThePointsHeader_ThenEachRecord()
+        {
+            RecordExporter exporter = new RecordExporter();
+            exporter.SetSource(new MeasurementPoints { Point1X = 350, Point1Y = 1000 });
+            exporter.SetRecords(new List<double[]> { new double[] { 1000, 350 } });
+            string nome = "teste" + Guid.NewGuid().ToString("N");
+
+            Assert.True(exporter.SaveRecords(nome));
+
+            string[] linhas = LinhasDoArquivo(StringTable.GetString501(), nome);
+            Assert.Equal(7, linhas.Length);
+            Assert.Equal(StringTable.LoadString2067() + "350" + StringTable.GetString453() + "1000", linhas[0]);
+            Assert.Equal(StringTable.GetString87() + "1000" + StringTable.GetString133() + "350" + StringTable.GetString88(), linhas[6]);
         }
     }
 }

@@ -49,20 +49,26 @@ namespace ELTERIX.Tests
             Assert.False(port.IsOpen);
         }
 
+        /// <summary>
+        /// Two reads in a row on one reader: the second decodes its own reply only.
+        /// </summary>
         [Fact]
         public void ReadTruckMessage_Binary_V_GivesEverySection()
         {
             PortReader reader = Descobrir(out SerialPort port);
 
-            string leitura = reader.ReadTruckMessage(port, new Truck { MsgLeituraID = 'V' });
+            for (int leituras = 0; leituras < 2; leituras++)
+            {
+                string leitura = reader.ReadTruckMessage(port, new Truck { MsgLeituraID = 'V' });
 
-            string[] secoes = leitura.Split(new[] { StringTable.GetString95() }, StringSplitOptions.None);
-            Assert.Equal(6, secoes.Length);
-            Assert.Matches("^" + StringTable.GetString86() + "[0-9]{17}$", secoes[0]);
-            Assert.Matches("^" + StringTable.GetString91() + "[0-9]{7}$", secoes[1]);
-            Assert.Matches("^" + StringTable.GetString92() + "[01]{5}[0-9]{4}0$", secoes[2]);
-            Assert.Matches("^" + StringTable.GetString93() + "[0-9]{7}$", secoes[3]);
-            Assert.Matches("^" + StringTable.GetString94() + "1[0-9]{7}$", secoes[4]);
+                string[] secoes = leitura.Split(new[] { StringTable.GetString95() }, StringSplitOptions.None);
+                Assert.Equal(6, secoes.Length);
+                Assert.Matches("^" + StringTable.GetString86() + "[0-9]{17}$", secoes[0]);
+                Assert.Matches("^" + StringTable.GetString91() + "[0-9]{7}$", secoes[1]);
+                Assert.Matches("^" + StringTable.GetString92() + "[01]{5}[0-9]{4}0$", secoes[2]);
+                Assert.Matches("^" + StringTable.GetString93() + "[0-9]{7}$", secoes[3]);
+                Assert.Matches("^" + StringTable.GetString94() + "1[0-9]{7}$", secoes[4]);
+            }
         }
 
         [Fact]

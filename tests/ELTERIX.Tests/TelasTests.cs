@@ -74,5 +74,26 @@ namespace ELTERIX.Tests
                 Assert.Empty(Application.OpenForms.OfType<SeleCentral>());
             }
         }
+
+        [Fact]
+        public void DebugSerial_BeforeConnecting_SendsNothing_AndTheTestSweepRunsToItsEnd()
+        {
+            using (DebugSerial debug = new DebugSerial())
+            {
+                debug.Show();
+                Ui.Field<Button>(debug, "button1").PerformClick();
+
+                // The sweep takes one box past its maximum of 5000 at about step 310 of 400.
+                Ui.Field<CheckBox>(debug, "checkBoxTest").Checked = true;
+                NumericUpDown fim = Ui.Field<NumericUpDown>(debug, "_2990BaudRate");
+                for (int i = 0; i < 600 && fim.Value != 421; i++)
+                    Ui.Pump(100);
+
+                Assert.Equal(421, fim.Value);
+                Assert.Equal(5000, Ui.Field<NumericUpDown>(debug, "POOPBaudRate").Value);
+                Assert.Equal(307, Ui.Field<NumericUpDown>(debug, "TXNHBaudRate1").Value);
+                debug.Close();
+            }
+        }
     }
 }
