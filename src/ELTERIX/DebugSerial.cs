@@ -201,9 +201,11 @@ namespace ELTERIX
         private void ReceiveData2()
         {
             string s2 = StringTable.GetString1();
-            // Shares the lock taken by scan, connect and disconnect.
+            // Shares the lock taken by scan, connect and disconnect. A read queued before the port
+            // was closed finds nothing to read.
             lock (port)
             {
+                if (!port.IsOpen) return;
                 // Reads only what is buffered now, so one request may arrive across two calls and
                 // several requests may share one call. Each reply below is sent at most once per
                 // call, in this order, however many times its letter appears.
