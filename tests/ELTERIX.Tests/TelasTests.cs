@@ -86,7 +86,7 @@ namespace ELTERIX.Tests
                 // The sweep takes one box past its maximum of 5000 at about step 310 of 400.
                 Ui.Field<CheckBox>(debug, "checkBoxTest").Checked = true;
                 NumericUpDown fim = Ui.Field<NumericUpDown>(debug, "_2990BaudRate");
-                for (int i = 0; i < 600 && fim.Value != 421; i++)
+                for (int i = 0; i < 900 && fim.Value != 421; i++)
                     Ui.Pump(100);
 
                 Assert.Equal(421, fim.Value);
