@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 
 using App.Strings;
 namespace Core
@@ -16,17 +15,17 @@ namespace Core
             return this.isEuroMatch;
         }
 
-        private void EuroMatch(bool ad)
+        private void EuroMatch(bool value)
         {
-            this.isEuroMatch = ad;
+            this.isEuroMatch = value;
         }
 
         /// <summary>
         /// Must run before any brand-dependent call, since those dereference truck.
         /// </summary>
-        public void AssignTruck(ELTERIX.Truck ad)
+        public void AssignTruck(ELTERIX.Truck truck)
         {
-            this.truck = ad;
+            this.truck = truck;
             this.EuroMatch(this.truck.Euro == StringTable.GetString57());
         }
 
@@ -35,33 +34,33 @@ namespace Core
             return this.recording;
         }
 
-        public void Recording(bool ad)
+        public void Recording(bool value)
         {
-            this.recording = ad;
+            this.recording = value;
         }
 
         /// <summary>
         /// Picks the rpm band from the argument: 1000 gives 1500–2100. A nonzero validRotMin or
         /// validRotMax on the truck overrides its end of the band. Requires AssignTruck first.
         /// </summary>
-        public string RotationRange(float ad)
+        public string RotationRange(float reference)
         {
-            if (ad <= 750f)
+            if (reference <= 750f)
             {
                 this.maxRotation = 2700f;
                 this.minRotation = 1300f;
             }
-            if (ad > 750f && ad <= 1400f)
+            if (reference > 750f && reference <= 1400f)
             {
                 this.maxRotation = 2100f;
                 this.minRotation = 1500f;
             }
-            if (ad > 1400f && ad <= 2150f)
+            if (reference > 1400f && reference <= 2150f)
             {
                 this.maxRotation = 1900f;
                 this.minRotation = 1350f;
             }
-            if (ad > 2150f)
+            if (reference > 2150f)
             {
                 this.maxRotation = 1400f;
                 this.minRotation = 1050f;
@@ -76,13 +75,7 @@ namespace Core
         /// </summary>
         private double MaxConsumption()
         {
-            string ad;
-            string @as = this.truck.Marca;
-            ad = @as;
-            if (!(ad == StringTable.GetString59()))
-            {
-            }
-            else
+            if (this.truck.Marca == StringTable.GetString59())
             {
                 return 2600d;
             }
@@ -99,9 +92,9 @@ namespace Core
             return this.warned;
         }
 
-        public void Warned(bool ad)
+        public void Warned(bool value)
         {
-            this.warned = ad;
+            this.warned = value;
         }
 
         public bool HasAlarm()
@@ -109,14 +102,14 @@ namespace Core
             return this.hasAlarm;
         }
 
-        public void HasAlarm(bool ad)
+        public void HasAlarm(bool value)
         {
-            this.hasAlarm = ad;
+            this.hasAlarm = value;
         }
 
-        public bool IsRpmHigh(float ad)
+        public bool IsRpmHigh(float rpm)
         {
-            return ad >= 1200f;
+            return rpm >= 1200f;
         }
 
         public decimal FuelTotal()
@@ -124,9 +117,9 @@ namespace Core
             return this.fuelTotal;
         }
 
-        public void FuelTotal(decimal ad)
+        public void FuelTotal(decimal value)
         {
-            this.fuelTotal = ad;
+            this.fuelTotal = value;
         }
 
         public int Rpm()
@@ -134,19 +127,19 @@ namespace Core
             return this.rpm;
         }
 
-        public void Rpm(int ad)
+        public void Rpm(int value)
         {
-            this.UpdateRpm(ad);
+            this.UpdateRpm(value);
         }
 
-        private void UpdateRpm(int ad)
+        private void UpdateRpm(int value)
         {
-            this.rpm = ad;
+            this.rpm = value;
             if (!this.Recording())
             {
                 return;
             }
-            this.rpmSamples.Enqueue((double)this.rpm);
+            this.rpmSamples.Enqueue(this.rpm);
             // −10 marks "no sample yet": the first recorded value seeds both min and max. A real
             // reading of −10 looks unset, and ResetStatistics restores the marker.
             this.minRpm = ((this.minRpm != -10) ? this.minRpm : this.rpm);
@@ -160,20 +153,20 @@ namespace Core
             return this.speed;
         }
 
-        public void Speed(int ad)
+        public void Speed(int value)
         {
-            this.UpdateSpeed(ad);
+            this.UpdateSpeed(value);
         }
 
-        private void UpdateSpeed(int ad)
+        private void UpdateSpeed(int value)
         {
             // Speed is capped at 100 with no lower clamp.
-            this.speed = ((ad > 100) ? 100 : ad);
+            this.speed = ((value > 100) ? 100 : value);
             if (!this.Recording())
             {
                 return;
             }
-            this.speedSamples.Enqueue((double)this.speed);
+            this.speedSamples.Enqueue(this.speed);
             this.minSpeed = ((this.minSpeed != -10) ? this.minSpeed : this.speed);
             this.minSpeed = ((this.speed >= this.minSpeed) ? this.minSpeed : this.speed);
             this.maxSpeed = ((this.maxSpeed != -10) ? this.maxSpeed : this.speed);
@@ -185,9 +178,9 @@ namespace Core
             return this.throttlePosition;
         }
 
-        public void ThrottlePosition(int ad)
+        public void ThrottlePosition(int value)
         {
-            this.throttlePosition = this.ClampThrottle(ad);
+            this.throttlePosition = this.ClampThrottle(value);
         }
 
         /// <summary>
@@ -195,11 +188,11 @@ namespace Core
         /// Any reading sets throttleRead, but only a non-negative one sets throttleValid, so
         /// IsStable needs at least one non-negative reading.
         /// </summary>
-        private int ClampThrottle(int ad)
+        private int ClampThrottle(int value)
         {
-            int @as = (ad < 0) ? 0 : ad;
-            this.highThrottleCount += ((ad < 600) ? 0 : 1);
-            if (ad < 0)
+            int clamped = (value < 0) ? 0 : value;
+            this.highThrottleCount += ((value < 600) ? 0 : 1);
+            if (value < 0)
             {
                 if (!this.throttleRead)
                 {
@@ -214,7 +207,7 @@ namespace Core
                 }
                 this.throttleRead = true;
             }
-            return @as;
+            return clamped;
         }
 
         public float Acceleration()
@@ -222,24 +215,24 @@ namespace Core
             return this.acceleration;
         }
 
-        public void Acceleration(float ad)
+        public void Acceleration(float value)
         {
-            this.UpdateAcceleration(ad);
+            this.UpdateAcceleration(value);
         }
 
-        private void UpdateAcceleration(float ad)
+        private void UpdateAcceleration(float value)
         {
             // Negative acceleration is stored and queued as 0.
-            this.acceleration = ((ad >= 0f) ? ad : 0f);
+            this.acceleration = ((value >= 0f) ? value : 0f);
             if (!this.Recording())
             {
                 return;
             }
-            this.accelerationSamples.Enqueue((double)this.acceleration);
+            this.accelerationSamples.Enqueue(this.acceleration);
             this.minAcceleration = ((this.minAcceleration != -10f) ? this.minAcceleration : this.acceleration);
             this.minAcceleration = ((this.acceleration <= this.minAcceleration) ? this.acceleration : this.minAcceleration);
-            this.maxAcceleration = ((this.maxAcceleration != -10.0) ? this.maxAcceleration : ((double)this.acceleration));
-            this.maxAcceleration = (((double)ad >= this.maxAcceleration) ? ((double)ad) : this.maxAcceleration);
+            this.maxAcceleration = ((this.maxAcceleration != -10.0) ? this.maxAcceleration : this.acceleration);
+            this.maxAcceleration = ((value >= this.maxAcceleration) ? value : this.maxAcceleration);
         }
 
         public bool IsAccelerationValid()
@@ -252,23 +245,23 @@ namespace Core
             return this.gear;
         }
 
-        public void Gear(int ad)
+        public void Gear(int value)
         {
-            this.UpdateGear(ad);
+            this.UpdateGear(value);
         }
 
-        private void UpdateGear(int ad)
+        private void UpdateGear(int value)
         {
-            this.gear = ad;
+            this.gear = value;
             if (!this.Recording())
             {
                 return;
             }
-            this.gearSamples.Enqueue((double)this.gear);
-            this.minGear = ((this.minGear != -10.0) ? this.minGear : ((double)this.gear));
-            this.minGear = ((this.gear <= (int)this.minGear) ? ((double)this.gear) : this.minGear);
-            this.maxGear = ((this.maxGear != -10.0) ? this.maxGear : ((double)this.gear));
-            this.maxGear = ((this.gear >= (int)this.maxGear) ? ((double)this.gear) : this.maxGear);
+            this.gearSamples.Enqueue(this.gear);
+            this.minGear = ((this.minGear != -10.0) ? this.minGear : this.gear);
+            this.minGear = ((this.gear <= (int)this.minGear) ? this.gear : this.minGear);
+            this.maxGear = ((this.maxGear != -10.0) ? this.maxGear : this.gear);
+            this.maxGear = ((this.gear >= (int)this.maxGear) ? this.gear : this.maxGear);
         }
 
         public int Pressure()
@@ -276,23 +269,23 @@ namespace Core
             return this.pressure;
         }
 
-        public void Pressure(int ad)
+        public void Pressure(int value)
         {
-            this.UpdatePressure(ad);
+            this.UpdatePressure(value);
         }
 
         /// <summary>
         /// Unlike the other readings, pressure is queued and tracked whether or not recording is
         /// on.
         /// </summary>
-        private void UpdatePressure(int ad)
+        private void UpdatePressure(int value)
         {
-            this.pressure = ad;
-            this.pressureSamples.Enqueue((double)ad);
-            this.minPressure = ((this.minPressure != -10.0) ? this.minPressure : ((double)this.pressure));
-            this.minPressure = ((this.pressure <= (int)this.minPressure) ? ((double)this.pressure) : this.minPressure);
-            this.maxPressure = ((this.maxPressure != -10.0) ? this.maxPressure : ((double)this.pressure));
-            this.maxPressure = ((this.pressure >= (int)this.maxPressure) ? ((double)this.pressure) : this.maxPressure);
+            this.pressure = value;
+            this.pressureSamples.Enqueue(value);
+            this.minPressure = ((this.minPressure != -10.0) ? this.minPressure : this.pressure);
+            this.minPressure = ((this.pressure <= (int)this.minPressure) ? this.pressure : this.minPressure);
+            this.maxPressure = ((this.maxPressure != -10.0) ? this.maxPressure : this.pressure);
+            this.maxPressure = ((this.pressure >= (int)this.maxPressure) ? this.pressure : this.maxPressure);
         }
 
         public double Distance()
@@ -300,9 +293,9 @@ namespace Core
             return this.distance;
         }
 
-        public void Distance(double ad)
+        public void Distance(double value)
         {
-            this.distance = ad;
+            this.distance = value;
         }
 
         public double Capacity()
@@ -310,9 +303,9 @@ namespace Core
             return this.capacity;
         }
 
-        public void Capacity(double ad)
+        public void Capacity(double value)
         {
-            this.capacity = ad;
+            this.capacity = value;
         }
 
         public double Consumption()
@@ -320,9 +313,9 @@ namespace Core
             return this.consumption;
         }
 
-        public void Consumption(double ad)
+        public void Consumption(double value)
         {
-            this.consumptionSetter(ad);
+            this.consumptionSetter(value);
         }
 
         /// <summary>
@@ -330,37 +323,37 @@ namespace Core
         /// over capacity. Anything higher becomes 0 and leaves overCapacity as it was. With
         /// capacity 500: 400 is accepted, 2000 is flagged and 3000 becomes 0.
         /// </summary>
-        private void SetConsumptionAbsolute(double ad)
+        private void SetConsumptionAbsolute(double value)
         {
-            if (ad <= this.Capacity())
+            if (value <= this.Capacity())
             {
-                this.consumption = ad;
+                this.consumption = value;
                 this.overCapacity = false;
                 return;
             }
-            if (ad <= this.MaxConsumption())
+            if (value <= this.MaxConsumption())
             {
-                this.consumption = ad;
+                this.consumption = value;
                 this.overCapacity = true;
                 return;
             }
             this.consumption = 0.0;
         }
 
-        private void SetConsumptionPercent(double ad)
+        private void SetConsumptionPercent(double value)
         {
             // Percent ceiling is MaxConsumption as a share of capacity: 2500 / 500 × 100 = 500. A
             // capacity of 0 makes it infinite, so every value above 100 is accepted and flagged.
-            double @as = this.MaxConsumption() / this.Capacity() * 100.0;
-            if (ad <= 100.0)
+            double ceiling = this.MaxConsumption() / this.Capacity() * 100.0;
+            if (value <= 100.0)
             {
-                this.consumption = ad;
+                this.consumption = value;
                 this.overCapacity = false;
                 return;
             }
-            if (ad <= @as)
+            if (value <= ceiling)
             {
-                this.consumption = ad;
+                this.consumption = value;
                 this.overCapacity = true;
                 return;
             }
@@ -372,9 +365,9 @@ namespace Core
             return this.temperature;
         }
 
-        public void Temperature(int ad)
+        public void Temperature(int value)
         {
-            this.temperature = ad;
+            this.temperature = value;
         }
 
         public int Weight()
@@ -382,10 +375,10 @@ namespace Core
             return this.weight;
         }
 
-        public void Weight(int ad)
+        public void Weight(int value)
         {
             // Negative weight is stored as 0.
-            this.weight = ((ad >= 0) ? ad : 0);
+            this.weight = ((value >= 0) ? value : 0);
         }
 
         public double Mileage()
@@ -393,9 +386,9 @@ namespace Core
             return this.mileage;
         }
 
-        public void Mileage(double ad)
+        public void Mileage(double value)
         {
-            this.mileage = ad;
+            this.mileage = value;
         }
 
         public decimal FuelPrice()
@@ -403,9 +396,9 @@ namespace Core
             return this.fuelPrice;
         }
 
-        public void FuelPrice(decimal ad)
+        public void FuelPrice(decimal value)
         {
-            this.fuelPrice = ad;
+            this.fuelPrice = value;
         }
 
         public int EngineLoad()
@@ -413,23 +406,23 @@ namespace Core
             return this.engineLoad;
         }
 
-        public void EngineLoad(int ad)
+        public void EngineLoad(int value)
         {
-            this.RecordEngineLoad(ad);
+            this.RecordEngineLoad(value);
         }
 
-        public void RecordEngineLoad(int ad)
+        public void RecordEngineLoad(int value)
         {
-            this.engineLoad = ad;
+            this.engineLoad = value;
             if (!this.Recording())
             {
                 return;
             }
-            this.engineLoadSamples.Enqueue((double)this.engineLoad);
-            this.minEngineLoad = ((this.minEngineLoad != -10.0) ? this.minEngineLoad : ((double)this.engineLoad));
-            this.minEngineLoad = ((this.engineLoad <= (int)this.minEngineLoad) ? ((double)this.engineLoad) : this.minEngineLoad);
-            this.maxEngineLoad = ((this.maxEngineLoad != -10.0) ? this.maxEngineLoad : ((double)this.engineLoad));
-            this.maxEngineLoad = ((this.engineLoad >= (int)this.maxEngineLoad) ? ((double)this.engineLoad) : this.maxEngineLoad);
+            this.engineLoadSamples.Enqueue(this.engineLoad);
+            this.minEngineLoad = ((this.minEngineLoad != -10.0) ? this.minEngineLoad : this.engineLoad);
+            this.minEngineLoad = ((this.engineLoad <= (int)this.minEngineLoad) ? this.engineLoad : this.minEngineLoad);
+            this.maxEngineLoad = ((this.maxEngineLoad != -10.0) ? this.maxEngineLoad : this.engineLoad);
+            this.maxEngineLoad = ((this.engineLoad >= (int)this.maxEngineLoad) ? this.engineLoad : this.maxEngineLoad);
         }
 
         public decimal TripCost()
@@ -437,9 +430,9 @@ namespace Core
             return this.tripCost;
         }
 
-        public void TripCost(decimal ad)
+        public void TripCost(decimal value)
         {
-            this.tripCost = ad;
+            this.tripCost = value;
         }
 
         public decimal TripFuel()
@@ -447,9 +440,9 @@ namespace Core
             return this.tripFuel;
         }
 
-        public void TripFuel(decimal ad)
+        public void TripFuel(decimal value)
         {
-            this.tripFuel = ad;
+            this.tripFuel = value;
         }
 
         public double TripTime()
@@ -457,9 +450,9 @@ namespace Core
             return this.tripTime;
         }
 
-        public void TripTime(double ad)
+        public void TripTime(double value)
         {
-            this.tripTime = ad;
+            this.tripTime = value;
         }
 
         public double AverageLoad()
@@ -467,9 +460,9 @@ namespace Core
             return this.averageLoad;
         }
 
-        public void AverageLoad(double ad)
+        public void AverageLoad(double value)
         {
-            this.averageLoad = ad;
+            this.averageLoad = value;
         }
 
         public int Target()
@@ -477,9 +470,9 @@ namespace Core
             return this.target;
         }
 
-        public void Target(int ad)
+        public void Target(int value)
         {
-            this.target = ad;
+            this.target = value;
         }
 
         public int MaxRpm()
@@ -527,9 +520,9 @@ namespace Core
             return this.isIdle;
         }
 
-        public void IsIdle(bool ad)
+        public void IsIdle(bool value)
         {
-            this.isIdle = ad;
+            this.isIdle = value;
         }
 
         private bool UsesBand()
@@ -546,9 +539,9 @@ namespace Core
             return !this.UsesBand() && this.qualifies;
         }
 
-        public void Qualifies(bool ad)
+        public void Qualifies(bool value)
         {
-            this.qualifies = ad;
+            this.qualifies = value;
         }
 
         public bool BandActive()
@@ -556,9 +549,9 @@ namespace Core
             return this.UsesBand() && this.bandActive;
         }
 
-        public void BandActive(bool ad)
+        public void BandActive(bool value)
         {
-            this.bandActive = ad;
+            this.bandActive = value;
         }
 
         public bool Cruising()
@@ -566,9 +559,9 @@ namespace Core
             return this.cruising;
         }
 
-        public void Cruising(bool ad)
+        public void Cruising(bool value)
         {
-            this.cruising = ad;
+            this.cruising = value;
         }
 
         public bool LowSpeed()
@@ -576,14 +569,14 @@ namespace Core
             return this.lowSpeed;
         }
 
-        public void LowSpeed(bool ad)
+        public void LowSpeed(bool value)
         {
-            this.lowSpeed = ad;
+            this.lowSpeed = value;
         }
 
-        public void LoadProfile(string ad)
+        public void LoadProfile(string profile)
         {
-            string[] @as = ad.Split(new char[]
+            string[] tokens = profile.Split(new char[]
             {
                 '&'
             });
@@ -591,10 +584,10 @@ namespace Core
             // formula and the consumption setter: a match gives ComputeLoadAbsolute with
             // SetConsumptionPercent. A profile with fewer than two tokens throws
             // IndexOutOfRangeException, and until this runs the three delegates are null, so
-            // Consumption(ad) and ComputeRatio throw NullReferenceException.
-            this.flowSource = ((@as[0] == StringTable.GetString62()) ? new EconomyMonitor.DoubleSupplier(this.ComputeFlowFromAcceleration) : new EconomyMonitor.DoubleSupplier(this.ComputeFlowFromPressure));
-            this.loadSource = ((@as[1] == StringTable.GetString63()) ? new EconomyMonitor.DoubleSupplier(this.ComputeLoadAbsolute) : new EconomyMonitor.DoubleSupplier(this.ComputeLoadPercent));
-            this.consumptionSetter = ((@as[1] == StringTable.GetString63()) ? new EconomyMonitor.DoubleConsumer(this.SetConsumptionPercent) : new EconomyMonitor.DoubleConsumer(this.SetConsumptionAbsolute));
+            // Consumption and ComputeRatio throw NullReferenceException.
+            this.flowSource = ((tokens[0] == StringTable.GetString62()) ? new EconomyMonitor.DoubleSupplier(this.ComputeFlowFromAcceleration) : new EconomyMonitor.DoubleSupplier(this.ComputeFlowFromPressure));
+            this.loadSource = ((tokens[1] == StringTable.GetString63()) ? new EconomyMonitor.DoubleSupplier(this.ComputeLoadAbsolute) : new EconomyMonitor.DoubleSupplier(this.ComputeLoadPercent));
+            this.consumptionSetter = ((tokens[1] == StringTable.GetString63()) ? new EconomyMonitor.DoubleConsumer(this.SetConsumptionPercent) : new EconomyMonitor.DoubleConsumer(this.SetConsumptionAbsolute));
         }
 
         public bool IsStable()
@@ -644,12 +637,12 @@ namespace Core
 
         public bool IsConsumptionSteady()
         {
-            double current = (this.truck.Marca == StringTable.GetString59()) ? this.Consumption() : ((double)this.Speed());
+            double current = (this.truck.Marca == StringTable.GetString59()) ? this.Consumption() : this.Speed();
             // Tolerance is 15% of the snapshot, truncated: a snapshot of 40 gives 6, so the
             // current value must lie strictly between 34 and 46. The brand chosen by GetString59
             // compares consumption, the others compare speed, matching SaveSnapshot.
-            int num = this.snapshotConsumption * 3 / 20;
-            return current - (double)this.snapshotConsumption < (double)num && (double)this.snapshotConsumption - current < (double)num;
+            int tolerance = this.snapshotConsumption * 3 / 20;
+            return current - this.snapshotConsumption < tolerance && this.snapshotConsumption - current < tolerance;
         }
 
         public bool HasTripCost()
@@ -657,9 +650,9 @@ namespace Core
             return this.TripCost() > decimal.Zero;
         }
 
-        public void AddSample(double ad)
+        public void AddSample(double sample)
         {
-            this.samples.Enqueue(ad);
+            this.samples.Enqueue(sample);
         }
 
         /// <summary>
@@ -677,19 +670,19 @@ namespace Core
         /// </summary>
         public double AverageSample()
         {
-            double num = 0.0;
-            foreach (double num2 in this.samples)
+            double average = 0.0;
+            foreach (double sample in this.samples)
             {
-                num += num2;
+                average += sample;
             }
-            num /= (double)this.samples.Count;
-            num = Math.Round(num, 2);
-            return num;
+            average /= this.samples.Count;
+            average = Math.Round(average, 2);
+            return average;
         }
 
         public void SaveSnapshot()
         {
-            this.snapshotConsumption = (int)((this.truck.Marca == StringTable.GetString59()) ? this.Consumption() : ((double)this.Speed()));
+            this.snapshotConsumption = (int)((this.truck.Marca == StringTable.GetString59()) ? this.Consumption() : this.Speed());
             this.snapshotGear = this.Gear();
         }
 
@@ -709,22 +702,22 @@ namespace Core
         /// </summary>
         public double ComputeRatio()
         {
-            double num = (double)this.ComputeEmission();
-            double num2 = this.ComputePower();
-            double num3 = (num2 == 0.0) ? 0.0 : (num / num2);
-            return Math.Round(num3, 2);
+            double emission = (double)this.ComputeEmission();
+            double power = this.ComputePower();
+            double ratio = (power == 0.0) ? 0.0 : (emission / power);
+            return Math.Round(ratio, 2);
         }
 
-        public void RecordSlope(double ad)
+        public void RecordSlope(double slope)
         {
             if (!this.Recording())
             {
                 return;
             }
-            this.minSlope = ((this.minSlope != -10.0) ? this.minSlope : ad);
-            this.minSlope = ((ad <= this.minSlope) ? ad : this.minSlope);
-            this.maxSlope = ((this.maxSlope != -10.0) ? this.maxSlope : ad);
-            this.maxSlope = ((ad >= this.maxSlope) ? ad : this.maxSlope);
+            this.minSlope = ((this.minSlope != -10.0) ? this.minSlope : slope);
+            this.minSlope = ((slope <= this.minSlope) ? slope : this.minSlope);
+            this.maxSlope = ((this.maxSlope != -10.0) ? this.maxSlope : slope);
+            this.maxSlope = ((slope >= this.maxSlope) ? slope : this.maxSlope);
         }
 
         public double AverageDynamicRate()
@@ -734,76 +727,76 @@ namespace Core
 
         public double AverageAcceleration()
         {
-            double num = 0.0;
+            double average = 0.0;
             Queue<double> queue = this.accelerationSamples;
-            foreach (double num2 in queue)
+            foreach (double sample in queue)
             {
-                num += num2;
+                average += sample;
             }
             // Dividing by 1 when empty makes the average 0 instead of NaN. The same rule applies
             // to every per-reading average.
-            num /= (double)((queue.Count == 0) ? 1 : queue.Count);
-            return Math.Round(num, 2);
+            average /= (queue.Count == 0) ? 1 : queue.Count;
+            return Math.Round(average, 2);
         }
 
         public double AverageRpm()
         {
-            double num = 0.0;
+            double average = 0.0;
             Queue<double> queue = this.rpmSamples;
-            foreach (double num2 in queue)
+            foreach (double sample in queue)
             {
-                num += num2;
+                average += sample;
             }
-            num /= (double)((queue.Count == 0) ? 1 : queue.Count);
-            return Math.Round(num, 2);
+            average /= (queue.Count == 0) ? 1 : queue.Count;
+            return Math.Round(average, 2);
         }
 
         public double AverageSpeed()
         {
-            double num = 0.0;
+            double average = 0.0;
             Queue<double> queue = this.speedSamples;
-            foreach (double num2 in queue)
+            foreach (double sample in queue)
             {
-                num += num2;
+                average += sample;
             }
-            num /= (double)((queue.Count == 0) ? 1 : queue.Count);
-            return Math.Round(num, 2);
+            average /= (queue.Count == 0) ? 1 : queue.Count;
+            return Math.Round(average, 2);
         }
 
         public double AverageGear()
         {
-            double num = 0.0;
+            double average = 0.0;
             Queue<double> queue = this.gearSamples;
-            foreach (double num2 in queue)
+            foreach (double sample in queue)
             {
-                num += num2;
+                average += sample;
             }
-            num /= (double)((queue.Count == 0) ? 1 : queue.Count);
-            return Math.Round(num, 2);
+            average /= (queue.Count == 0) ? 1 : queue.Count;
+            return Math.Round(average, 2);
         }
 
         public double AveragePressure()
         {
-            double num = 0.0;
+            double average = 0.0;
             Queue<double> queue = this.pressureSamples;
-            foreach (double num2 in queue)
+            foreach (double sample in queue)
             {
-                num += num2;
+                average += sample;
             }
-            num /= (double)((queue.Count == 0) ? 1 : queue.Count);
-            return Math.Round(num, 2);
+            average /= (queue.Count == 0) ? 1 : queue.Count;
+            return Math.Round(average, 2);
         }
 
         public double AverageEngineLoad()
         {
-            double num = 0.0;
+            double average = 0.0;
             Queue<double> queue = this.engineLoadSamples;
-            foreach (double num2 in queue)
+            foreach (double sample in queue)
             {
-                num += num2;
+                average += sample;
             }
-            num /= (double)((queue.Count == 0) ? 1 : queue.Count);
-            return Math.Round(num, 2);
+            average /= (queue.Count == 0) ? 1 : queue.Count;
+            return Math.Round(average, 2);
         }
 
         /// <summary>
@@ -910,33 +903,32 @@ namespace Core
         /// </summary>
         public double AverageRatioSample()
         {
-            double num = 0.0;
-            foreach (double[] array in this.records)
+            double average = 0.0;
+            foreach (double[] record in this.records)
             {
-                num += array[1];
+                average += record[1];
             }
-            num /= (double)this.records.Count;
-            num = Math.Round(num, 2);
-            return num;
+            average /= this.records.Count;
+            average = Math.Round(average, 2);
+            return average;
         }
 
         public bool IsRatioWithinLimit()
         {
             // The float 0.4 widens to 0.4000000059604645, the same threshold BuildResultMessage
             // uses for its pass text.
-            return (double)this.ComputeRatio() <= (double)(this.EuroMatch() ? 0.4f : 2f);
+            return this.ComputeRatio() <= (this.EuroMatch() ? 0.4f : 2f);
         }
 
-        public void AddRecord(double[] ad)
+        public void AddRecord(double[] record)
         {
             // Keeps at most 200 records by dropping the oldest before adding, so the 190-record
             // check in BuildResultMessage looks at a sliding window.
-            bool flag = this.records.Count >= 200;
-            if (flag)
+            if (this.records.Count >= 200)
             {
                 this.records.Dequeue();
             }
-            this.records.Enqueue(ad);
+            this.records.Enqueue(record);
         }
 
         public void ClearRecords()
@@ -956,17 +948,17 @@ namespace Core
         /// </summary>
         private double ComputePower()
         {
-            double num = 0.0;
-            double num2 = this.loadSource(); // pega o resultado da outra funcao
-            double num3 = 6.283185307179586;
-            this.Mileage(num2);
-            num += Math.Round(num3, 2);
-            num *= (double)this.Rpm(); //numero de giros
-            num *= num2;
-            num /= 60000.0;
-            this.TripFuel((decimal)Math.Round(num, 2));
-            this.lastConsumption = Math.Round(num, 2);
-            return Math.Round(num, 2);
+            double power = 0.0;
+            double load = this.loadSource(); // pega o resultado da outra funcao
+            double twoPi = 6.283185307179586;
+            this.Mileage(load);
+            power += Math.Round(twoPi, 2);
+            power *= this.Rpm(); //numero de giros
+            power *= load;
+            power /= 60000.0;
+            this.TripFuel((decimal)Math.Round(power, 2));
+            this.lastConsumption = Math.Round(power, 2);
+            return Math.Round(power, 2);
         }
 
         /// <summary>
@@ -976,18 +968,18 @@ namespace Core
         /// </summary>
         private double ComputeLoadAbsolute()
         {
-            double num = 0.0;
-            double num2 = 0.0;
-            double num3 = 0.0;
-            num2 += this.Consumption() / 100.0;
-            num3 += this.Distance() / 100.0;
-            num += num2;
-            num -= num3;
-            num *= this.Capacity();
-            num = ((num >= 0.0) ? num : 0.0);
-            this.TripTime(num);
+            double load = 0.0;
+            double consumptionShare = 0.0;
+            double distanceShare = 0.0;
+            consumptionShare += this.Consumption() / 100.0;
+            distanceShare += this.Distance() / 100.0;
+            load += consumptionShare;
+            load -= distanceShare;
+            load *= this.Capacity();
+            load = ((load >= 0.0) ? load : 0.0);
+            this.TripTime(load);
             this.AverageLoad(this.Consumption());
-            return num;
+            return load;
         }
 
         /// <summary>
@@ -996,12 +988,12 @@ namespace Core
         /// </summary>
         private double ComputeLoadPercent()
         {
-            double num = 0.0;
-            num += this.Consumption() - this.Distance();
+            double load = 0.0;
+            load += this.Consumption() - this.Distance();
             this.TripTime(this.Consumption());
             this.AverageLoad(this.Consumption() / this.Capacity() * 100.0);
-            num = ((num >= 0.0) ? num : 0.0);
-            return num;
+            load = ((load >= 0.0) ? load : 0.0);
+            return load;
         }
 
         /// <summary>
@@ -1010,41 +1002,37 @@ namespace Core
         /// </summary>
         private decimal ComputeEmission()
         {
-            decimal ppp;
-            ppp = 0M;
+            decimal emission = 0M;
 
-            ppp += (decimal)this.ThrottlePosition();
-            ppp *= 46m;
-            ppp *= Math.Round((decimal)this.flowSource(), 2);
+            emission += this.ThrottlePosition();
+            emission *= EmissionFactor;
+            emission *= Math.Round((decimal)this.flowSource(), 2);
 
-            ppp /= (decimal)ppmDivisor;
+            emission /= (decimal)ppmDivisor;
 
-            return Math.Round(ppp, 2);
+            return Math.Round(emission, 2);
         }
 
         private double ComputeFlowFromAcceleration()
         {
-            decimal retCont;
-            retCont = 0M;
-            retCont += 14.57M;
-            retCont *= this.ComputeFuelDensity();
-            retCont *= 0.833M;
-            retCont *= this.FuelTotal();
-            retCont = Math.Round(retCont, 1);
-            retCont = ((retCont < 0M) ? 0M : retCont);
-            this.TripCost(retCont);
-            return (double)retCont;
+            decimal flow = 0M;
+            flow += BaseFactor;
+            flow *= this.ComputeFuelDensity();
+            flow *= CorrectionFactor;
+            flow *= this.FuelTotal();
+            flow = Math.Round(flow, 1);
+            flow = ((flow < 0M) ? 0M : flow);
+            this.TripCost(flow);
+            return (double)flow;
         }
 
         public decimal ComputeFuelDensity()
         {
-            decimal gsps;
-            gsps = 0M;
             // With acceleration 10.45 this gives 20.9 / 10.45 = 2.0. At an acceleration of exactly
             // 20.9 the decimal division throws DivideByZeroException, and the setter only clamps
             // the lower end.
-            gsps = 20.9M / (20.9M - Convert.ToDecimal(this.Acceleration()));
-            return Math.Round(gsps, 2);
+            decimal density = 20.9M / (20.9M - Convert.ToDecimal(this.Acceleration()));
+            return Math.Round(density, 2);
         }
 
         /// <summary>
@@ -1057,21 +1045,20 @@ namespace Core
         {
             this.Speed((int)(100.0 * (this.Consumption() / this.Capacity())));
             decimal rolamento = 0.85M;
-            decimal modulePit = this.FuelPrice();
-            decimal roCont;
-            roCont = 0M;
-            roCont += rolamento;
-            roCont *= 60M;
-            roCont *= this.Rpm();
-            roCont *= modulePit;
-            roCont /= 2;
-            roCont *= (decimal)Math.Pow(10, -3);
-            roCont *= this.ComputeAirDensity();
+            decimal price = this.FuelPrice();
+            decimal flow = 0M;
+            flow += rolamento;
+            flow *= 60M;
+            flow *= this.Rpm();
+            flow *= price;
+            flow /= 2;
+            flow *= (decimal)Math.Pow(10, -3);
+            flow *= this.ComputeAirDensity();
 
-            roCont = Math.Round(roCont, 1);
-            roCont = ((roCont < 0M) ? 0M : roCont);
-            this.TripCost(roCont);
-            return (double)roCont;
+            flow = Math.Round(flow, 1);
+            flow = ((flow < 0M) ? 0M : flow);
+            this.TripCost(flow);
+            return (double)flow;
         }
 
         /// <summary>
@@ -1080,23 +1067,21 @@ namespace Core
         /// </summary>
         private decimal ComputeAirDensity()
         {
-            decimal z = 0.287058M;
-            decimal nip;
-            nip = 0M;
-            nip += this.Weight() * 1000;
-            nip /= z * (this.Temperature() + 273);
-            return nip;
+            decimal gasConstant = 0.287058M;
+            decimal density = 0M;
+            density += this.Weight() * 1000;
+            density /= gasConstant * (this.Temperature() + 273);
+            return density;
         }
 
         private const int EmissionFactor = 46;
 
-        private const double CorrectionFactor = 0.833;
+        private const decimal CorrectionFactor = 0.833M;
 
-        private const double BaseFactor = 14.57;
+        private const decimal BaseFactor = 14.57M;
 
         private ELTERIX.Truck truck;
 
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool isEuroMatch;
 
         private float ppmDivisor = 28800f;
