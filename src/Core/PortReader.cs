@@ -26,7 +26,7 @@ namespace Core
         private string[] ports;
         private List<byte> _buffer = new List<byte>();
         private int attempt = 0;
-        private bool erro = false;
+        private bool tagRecebida = false;
 
         private bool Binary = false;
         #endregion
@@ -74,7 +74,7 @@ namespace Core
                 if (!rec.Contains(StringTable.GetString79()))
                     break;
 
-                ret = limpur();
+                ret = limpar();
                 continua = false;
             }
 
@@ -134,7 +134,7 @@ namespace Core
             switch (msg)
             {
                 case 'V':
-                    return paraVonitor();
+                    return paraV();
                 case 'D':
                     return parad();
                 case 'E':
@@ -275,7 +275,7 @@ namespace Core
 
             return Horas + tmp;
         }
-        private string paraVonitor()
+        private string paraV()
         {
             int index1 = 0;
             byte[] Buffer = new byte[8];
@@ -327,7 +327,7 @@ namespace Core
                 {
                     ret1.Append(StringTable.GetString91());
                     for (int x = 1; x < 8; x++)
-                        ret1.Append(Convert.ToChar(Convert.ToUInt32(buf[x])));
+                        ret1.Append(Convert.ToChar(buf[x]));
                     h1 = true;
                     continue;
                 }
@@ -337,7 +337,7 @@ namespace Core
                     h2 = true;
                     ret2.Append(StringTable.GetString92());
                     for (int x = 1; x < 6; x++)
-                        ret2.Append(Convert.ToChar(Convert.ToUInt32(buf[x])));
+                        ret2.Append(Convert.ToChar(buf[x]));
 
                     continue;
                 }
@@ -346,7 +346,7 @@ namespace Core
                 {
                     h3 = true;
                     for (int x = 4; x < 8; x++)
-                        ret2.Append(Convert.ToChar(Convert.ToUInt32(buf[x])));
+                        ret2.Append(Convert.ToChar(buf[x]));
                     continue;
                 }
 
@@ -355,11 +355,11 @@ namespace Core
                     h4 = true;
                     h9 = true;
 
-                    ret2.Append(Convert.ToChar(Convert.ToUInt32(buf[1])));
+                    ret2.Append(Convert.ToChar(buf[1]));
 
                     ret3.Append(StringTable.GetString86());
                     for (int x = 2; x < 8; x++)
-                        ret3.Append(Convert.ToChar(Convert.ToUInt32(buf[x])));
+                        ret3.Append(Convert.ToChar(buf[x]));
                     continue;
                 }
 
@@ -367,7 +367,7 @@ namespace Core
                 {
                     h5 = true;
                     for (int x = 1; x < 8; x++)
-                        ret3.Append(Convert.ToChar(Convert.ToUInt32(buf[x])));
+                        ret3.Append(Convert.ToChar(buf[x]));
                     continue;
                 }
 
@@ -375,7 +375,7 @@ namespace Core
                 {
                     h6 = true;
                     for (int x = 1; x < 5; x++)
-                        ret3.Append(Convert.ToChar(Convert.ToUInt32(buf[x])));
+                        ret3.Append(Convert.ToChar(buf[x]));
                     continue;
                 }
 
@@ -384,7 +384,7 @@ namespace Core
                     h7 = true;
                     ret4.Append(StringTable.GetString93());
                     for (int x = 5; x < 8; x++)
-                        ret4.Append(Convert.ToChar(Convert.ToUInt32(buf[x])));
+                        ret4.Append(Convert.ToChar(buf[x]));
 
                     continue;
                 }
@@ -394,10 +394,10 @@ namespace Core
                     h8 = true;
                     h10 = true;
                     for (int x = 1; x < 5; x++)
-                        ret4.Append(Convert.ToChar(Convert.ToUInt32(buf[x])));
+                        ret4.Append(Convert.ToChar(buf[x]));
 
                     ret5.Append(StringTable.GetString94());
-                    ret5.Append(Convert.ToChar(Convert.ToUInt32(buf[7])));
+                    ret5.Append(Convert.ToChar(buf[7]));
                     continue;
                 }
 
@@ -406,7 +406,7 @@ namespace Core
                 {
                     h11 = true;
                     for (int x = 1; x < 8; x++)
-                        ret5.Append(Convert.ToChar(Convert.ToUInt32(buf[x])));
+                        ret5.Append(Convert.ToChar(buf[x]));
                     continue;
                 }
 
@@ -550,7 +550,7 @@ namespace Core
             rec = rec.Replace(StringTable.GetString102(), StringTable.GetString1());
 
             string[] recSplit = rec.Split(new char[] { '¹' });
-            string[] paridade;
+            string[] partes;
 
             // Fewer than three '¹'-separated pieces yields an empty result; otherwise only the
             // third piece is used.
@@ -563,9 +563,9 @@ namespace Core
             rec.Replace(StringTable.GetString84(), StringTable.GetString1());
 
             // Splitting on 0x15 and joining again removes every 0x15 char.
-            paridade = rec.Split(new char[] { (char)0x15 });
+            partes = rec.Split(new char[] { (char)0x15 });
 
-            foreach (string str in paridade)
+            foreach (string str in partes)
             {
                 ret += str;
             }
@@ -692,7 +692,7 @@ namespace Core
                                  Replace(StringTable.GetString88(), StringTable.GetString1());
             return ret;
         }
-        private string limpur()
+        private string limpar()
         {
             string[][] v = new string[5][];
             StringBuilder strBuilder = new StringBuilder();
@@ -743,7 +743,7 @@ namespace Core
                     if (!int.TryParse(separador[0], out u))
                         continue;
 
-                    // u must be 0 to 7, or the array index throws out of limpur.
+                    // u must be 0 to 7, or the array index throws out of limpar.
                     v[t][u] = separador[1];  // v[Indice de ID][ Indice do dado]
                 }
             }
@@ -830,7 +830,7 @@ namespace Core
             // openPort returns null only when every port name has been tried without the truck
             // answering. Otherwise it returns the port object whose reply contained tag.
             attempt = 0;
-            erro = false;
+            tagRecebida = false;
             rec = StringTable.GetString1();
             descobrirPorta();
 
@@ -851,8 +851,8 @@ namespace Core
                 if (!concluido)
                     continue;
                 concluido = false;
-                // The port is closed before erro is checked, so it is closed whichever way the
-                // loop ends. The object returned then holds settings only.
+                // The port is closed before tagRecebida is checked, so it is closed whichever way
+                // the loop ends. The object returned then holds settings only.
                 Thread newThread = new Thread(fecharPort);
                 newThread.Start();
                 newThread.Join();
@@ -864,10 +864,10 @@ namespace Core
                     break;
 
                 /* Redirecionar o valor da porta em uso para retorno */
-                if (erro)
+                if (tagRecebida)
                 {
-                    // erro is recomputed from the whole accumulated rec on every DataReceived
-                    // event. True here means tag appeared during this port's window.
+                    // tagRecebida is recomputed from the whole accumulated rec on every
+                    // DataReceived event. True here means tag appeared during this port's window.
                     sp = this.sp;
                     break;
                 }
@@ -915,7 +915,7 @@ namespace Core
 
                 // This flag drives port discovery in openPort. It is true when the accumulated text
                 // contains tag.
-                erro = rec.Contains(tag);
+                tagRecebida = rec.Contains(tag);
             }
         }
         private void descobrirPorta()
