@@ -794,7 +794,7 @@ namespace ELTERIX
 			this.Text = "Torque comparativo";
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.TorqueComparativo_FormClosing);
 			this.Load += new System.EventHandler(this.btn_CreatePDF_Click_1);
-			this.Shown += new System.EventHandler(this.ERM_teste_lado_a_lado_Shown);
+			this.Shown += new System.EventHandler(this.TorqueComparativo_Shown);
 			this.pnl_dadosCurvas.ResumeLayout(false);
 			this.pnl_enable.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.pctb_torque)).EndInit();

@@ -56,7 +56,7 @@ namespace ELTERIX
 		/// </summary>
 		private void LampTimer_Tick(object sender, EventArgs e)
 		{
-			pctb_torque.Image = (Image)ImageProvider.LampIdle();
+			pctb_torque.Image = ImageProvider.LampIdle();
 		}
 
 		/// <summary>
@@ -122,7 +122,7 @@ namespace ELTERIX
 				if (StoreReading(fields[0], fields[1]))
 					ShowReading(fields[0], fields[1]);
 				if (pctb_torque.Image != ImageProvider.LampActive())
-					pctb_torque.Image = (Image)ImageProvider.LampActive();
+					pctb_torque.Image = ImageProvider.LampActive();
 			}
 			// The buffer is cleared only after a batch that ended in ']' has been parsed, so no
 			// complete message is dropped.
@@ -354,7 +354,7 @@ namespace ELTERIX
 		/// <summary>
 		/// SearchHBOX shows its modal notices before the reference curve is loaded and drawn.
 		/// </summary>
-		private void ERM_teste_lado_a_lado_Shown(object sender, EventArgs e)
+		private void TorqueComparativo_Shown(object sender, EventArgs e)
 		{
 			this.Text = StringTable.LoadString2087() + TestTruck.Name;
 			if (TestTruck.Marca != StringTable.GetString331())

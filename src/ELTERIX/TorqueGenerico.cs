@@ -757,7 +757,7 @@ namespace ELTERIX
         /// <summary>
         /// The connection is attempted as soon as the form appears, after the texts are set.
         /// </summary>
-        private void TorqueMotorGenerico_Shown(object sender, EventArgs e)
+        private void TorqueGenerico_Shown(object sender, EventArgs e)
         {
             this.Text = StringTable.LoadString2178() + TestTruck.Name;
             InitLabelsAndButtons();
@@ -971,7 +971,7 @@ namespace ELTERIX
         /// <summary>
         /// Releases the port when the form closes with a connection open.
         /// </summary>
-        private void TorqueMotorGenerico_FormClosing(object sender, FormClosingEventArgs e)
+        private void TorqueGenerico_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (_serialPort == null) return;
             if (!_serialPort.IsOpen) return;
@@ -2757,8 +2757,8 @@ namespace ELTERIX
             this.MinimizeBox = false;
             this.Name = StringTable.GetString1355();
             this.Text = StringTable.GetString1355();
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(TorqueMotorGenerico_FormClosing);
-            this.Shown += new System.EventHandler(TorqueMotorGenerico_Shown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(TorqueGenerico_FormClosing);
+            this.Shown += new System.EventHandler(TorqueGenerico_Shown);
             PnlRotacao.ResumeLayout(false);
             PnlRotacao.PerformLayout();
             PnlPressTurbo.ResumeLayout(false);
