@@ -84,7 +84,7 @@ namespace ELTERIX
             foreach (string yi in t.YPont)
                 y += yi + StringTable.GetString133();
             // This column order is the file format. ReadAllTrucksFromMemory reads the columns by
-            // position: 0 Name, 1 Marca, 2 ToqueMax, 3 MsgTest, 4 MsgTestTorkGen, 5
+            // position: 0 Name, 1 Marca, 2 TorqueMax, 3 MsgTest, 4 MsgTestTorkGen, 5
             // MsgTestTorkComp, 6 Modelo, 7 Calculo, 8 VolMotor, 9 X points, 10 Y points, 11
             // MapaGenerico, 12 Euro, 13 GenericModel, 14 AirEscapeTemperature, 15 MsgLeituraID, 16
             // validRotMin, 17 validRotMax. That makes 18 columns. Adding, removing or reordering a
@@ -93,7 +93,7 @@ namespace ELTERIX
             // column shifts by one.
             var truckDataPretified = t.Name +
                 StringTable.GetString359() + t.Marca +
-                StringTable.GetString359() + t.ToqueMax.ToString() +
+                StringTable.GetString359() + t.TorqueMax.ToString() +
                 StringTable.GetString359() + t.MsgTest.ToString() +
                 StringTable.GetString359() + t.MsgTestTorkGen.ToString() +
                 StringTable.GetString359() + t.MsgTestTorkComp.ToString() +
@@ -1868,7 +1868,7 @@ namespace ELTERIX
             Truck my_t = new Truck();
             if (!allTrucks.TryGetValue(name, out my_t)) return;
             my_t.Marca = marca;
-            my_t.ToqueMax = toq;
+            my_t.TorqueMax = toq;
             my_t.AirEscapeTemperature = air;
             // Both ends are written to columns 16 and 17 and parsed with Int32.Parse on read. So
             // they must stay integers that fit in Int32.

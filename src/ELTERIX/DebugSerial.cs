@@ -187,18 +187,18 @@ namespace ELTERIX
         }
 
         //獲取Serail Data 反饋
-        private void SerialDataRecevice(object sender, SerialDataReceivedEventArgs e)
+        private void SerialDataReceive(object sender, SerialDataReceivedEventArgs e)
         {
             // DataReceived fires on a worker thread, so the reply work is moved to the UI thread.
             // A throw from BeginInvoke, as when the window has no handle, is ignored.
-            DataCallback d = new DataCallback(ReceiveData2);
+            DataCallback d = new DataCallback(ReceiveData);
             try
             {
                 this.BeginInvoke(d);
             }
             catch { }
         }
-        private void ReceiveData2()
+        private void ReceiveData()
         {
             string s2 = StringTable.GetString1();
             // Shares the lock taken by scan, connect and disconnect. A read queued before the port
@@ -279,8 +279,8 @@ namespace ELTERIX
                     // While the port is open this assignment throws and the remaining settings are
                     // skipped. The catch lets the disconnect still go ahead.
                     port.PortName = SerialPortSelect;
-                    port.DataReceived -= new SerialDataReceivedEventHandler(SerialDataRecevice);
-                    port.DataReceived += new SerialDataReceivedEventHandler(SerialDataRecevice);
+                    port.DataReceived -= new SerialDataReceivedEventHandler(SerialDataReceive);
+                    port.DataReceived += new SerialDataReceivedEventHandler(SerialDataReceive);
                     // A parse failure lands in the catch and leaves the earlier settings in place.
                     port.BaudRate = int.Parse(BaudRate);
                     port.Parity = PortParity;
@@ -339,7 +339,7 @@ namespace ELTERIX
         }
         /// <summary>
         /// Runs on the UI thread every 500 ms. With 21 items in queue10 and 4 in queue1, the sleeps
-        /// alone hold the thread about 130 ms. Replies posted by SerialDataRecevice wait until it
+        /// alone hold the thread about 130 ms. Replies posted by SerialDataReceive wait until it
         /// returns.
         /// </summary>
         private void sendTimer_Tick(object sender, EventArgs e)

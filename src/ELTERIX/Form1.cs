@@ -106,7 +106,7 @@ namespace ELTERIX
         private void btnTorqueGenerico_Click(object sender, EventArgs e)
         {
             TorqueGenerico tela = new TorqueGenerico { TestTruck = Caminhao, Relatorio = NovoRelatorio() };
-            tela.ShowMaximunTorq();
+            tela.ShowMaximumTorque();
             tela.Show(this);
         }
 

@@ -489,7 +489,7 @@ namespace ELTERIX
 			Relatorio.Rel_dirImg1 = measuredImage;
 			Relatorio.Rel_dirImg2 = referenceImage;
 			Relatorio.ReadingsBefore = BuildMeasuredPoints();
-			Relatorio.Rel_TorkMax = testTruck.ToqueMax.ToString();
+			Relatorio.Rel_TorkMax = testTruck.TorqueMax.ToString();
 			Relatorio.ReadingsAfter = BuildReferencePoints();
 			Relatorio.Rel_CurvaGenerica = testTruck.MapaGenerico ? StringTable.LoadString2092() : StringTable.LoadString2091();
 			// FinishTestAsync runs up to its first await before this returns, so the report
@@ -560,13 +560,13 @@ namespace ELTERIX
 		}
 
 		/// <summary>
-		/// When Calculo lacks the marker text, X values are scaled by ToqueMax / 100. For example,
-		/// ToqueMax 2500 gives 25, so a stored 40 becomes 1000. Y values are not scaled.
+		/// When Calculo lacks the marker text, X values are scaled by TorqueMax / 100. For example,
+		/// TorqueMax 2500 gives 25, so a stored 40 becomes 1000. Y values are not scaled.
 		/// </summary>
 		private MeasurementPoints BuildReferencePoints()
 		{
 			MeasurementPoints points = new MeasurementPoints();
-			double factor = TestTruck.Calculo.Contains(StringTable.LoadString2093()) ? 1 : testTruck.ToqueMax / 100;
+			double factor = TestTruck.Calculo.Contains(StringTable.LoadString2093()) ? 1 : testTruck.TorqueMax / 100;
 			string missing = StringTable.GetString82();
 			points.Point1Y = Convert.ToDouble(testTruck.YPont[0]);
 			points.Point2Y = Convert.ToDouble(testTruck.YPont[1]);
@@ -592,7 +592,7 @@ namespace ELTERIX
 		private MeasurementPoints BuildMeasuredPoints()
 		{
 			MeasurementPoints points = new MeasurementPoints();
-			double factor = TestTruck.Calculo.Contains(StringTable.LoadString2093()) ? 1 : testTruck.ToqueMax / 100;
+			double factor = TestTruck.Calculo.Contains(StringTable.LoadString2093()) ? 1 : testTruck.TorqueMax / 100;
 			points.Point1Y = readings.Point1Y;
 			points.Point2Y = readings.Point2Y;
 			points.Point3Y = readings.Point3Y;

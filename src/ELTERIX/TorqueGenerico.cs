@@ -163,7 +163,7 @@ namespace ELTERIX
         private System.Windows.Forms.Button BtnUpdateTests;
         private System.Windows.Forms.Label LblMinRot;
         private System.Windows.Forms.Label LblMaxRot;
-        private System.Windows.Forms.ComboBox TxtMingRot;
+        private System.Windows.Forms.ComboBox TxtMinRot;
         private System.Windows.Forms.ComboBox TxtMaxRot;
         private System.Windows.Forms.Label LblScaleTitle;
         private System.Windows.Forms.CheckBox ChkApply3000;
@@ -211,7 +211,7 @@ namespace ELTERIX
 
             _TorqueTest = 0;
             LblTorqueAtual.Text = _TorqueTest.ToString();
-            _TorqueMax = TestTruck.ToqueMax;
+            _TorqueMax = TestTruck.TorqueMax;
             LblTorqueMax.Text = _TorqueMax.ToString();
 
             _CleanLogs.StartStatusTimer();
@@ -233,11 +233,11 @@ namespace ELTERIX
         /// <summary>
         /// Refreshes the displayed maximum from TestTruck, then offers to change it.
         /// </summary>
-        public void ShowMaximunTorq()
+        public void ShowMaximumTorque()
         {
-            _TorqueMax = TestTruck.ToqueMax;
+            _TorqueMax = TestTruck.TorqueMax;
             LblTorqueMax.Text = _TorqueMax.ToString();
-            OfferEditMaximunTorque();
+            OfferEditMaximumTorque();
         }
         /// <summary>
         /// Raised on a thread owned by SerialPort, so the read and all control updates are deferred
@@ -301,9 +301,9 @@ namespace ELTERIX
             _receivedString = _receivedString.Replace(StringTable.GetString344(), StringTable.GetString1());
 
             string[] _valores = _receivedString.Split(']');
-            int _pintero = 0;
+            int _ponteiro = 0;
 
-            while (_pintero < _valores.Length)
+            while (_ponteiro < _valores.Length)
             {
                 // With no ']' at all, Split yields a single element and nothing is dispatched, yet
                 // SbReceive is still reset below and that text is dropped.
@@ -311,7 +311,7 @@ namespace ELTERIX
                 {
                     break;
                 }
-                if (_valores[_pintero] == StringTable.GetString1())
+                if (_valores[_ponteiro] == StringTable.GetString1())
                 {
 
                 }
@@ -320,7 +320,7 @@ namespace ELTERIX
                     // Only the first two ':' fields are used. A segment of the form
                     // code:value:extra dispatches code and value and ignores extra, and a segment
                     // without ':' is skipped.
-                    string[] _sCodigoMsg = _valores[_pintero].Split(':');
+                    string[] _sCodigoMsg = _valores[_ponteiro].Split(':');
 
                     if (_sCodigoMsg.Length >= 2)
                     {
@@ -335,7 +335,7 @@ namespace ELTERIX
 
 
                 }
-                _pintero++;
+                _ponteiro++;
             }
 
 
@@ -388,23 +388,23 @@ namespace ELTERIX
                     LblTorqueAtual.Text = valueMsg;
                     _TorqueTest = _Valor;
                     // When Calculo contains LoadString2093 the reading is already torque.
-                    // Otherwise it is a percentage of ToqueMax: reading 45 with ToqueMax 800 gives
+                    // Otherwise it is a percentage of TorqueMax: reading 45 with TorqueMax 800 gives
                     // 45 * 800 / 100 = 360.
                     if (TestTruck.Calculo.Contains(StringTable.LoadString2093()))
                         _TorqueTest = _Valor;
                     else
                     {
-                        _TorqueTest = (_Valor * TestTruck.ToqueMax) / 100;
+                        _TorqueTest = (_Valor * TestTruck.TorqueMax) / 100;
                     }
 
                     _EstadoMotor = (_EstadoMotor > 2600) ? 0 : _EstadoMotor;
 
                     if (TestTruck.Marca == StringTable.GetString331())
                     {
-                        // For this brand the status is the reading as a percentage of ToqueMax,
-                        // truncated to int. Reading 300 with ToqueMax 800 gives 37, which is shown
+                        // For this brand the status is the reading as a percentage of TorqueMax,
+                        // truncated to int. Reading 300 with TorqueMax 800 gives 37, which is shown
                         // in red because it is below 40.
-                        _iNumEstado = (int)(_Valor / TestTruck.ToqueMax * 100);
+                        _iNumEstado = (int)(_Valor / TestTruck.TorqueMax * 100);
                         LblStatusEstado.Text = _iNumEstado.ToString();
                         if (_iNumEstado < 40)
                             LblStatusEstado.ForeColor = Color.Red;
@@ -430,7 +430,7 @@ namespace ELTERIX
                 if (int.TryParse(valueMsg, out _iNumEstado))
                 {
                     _EstadoMotor = _iNumEstado;
-                    _TorqueMax = TestTruck.ToqueMax;
+                    _TorqueMax = TestTruck.TorqueMax;
                     LblTorqueMax.Text = _TorqueMax.ToString();
                     if (_iNumEstado < 40)
                         LblStatusEstado.ForeColor = Color.Red;
@@ -450,7 +450,7 @@ namespace ELTERIX
                     // At Count 5000 one more point is still added, so the list holds at most 5001
                     // entries. After that the chart and the log status stop updating.
                     if (_dotPointsPlotGraphTorqueRot.Count > 5000) return;
-                    _CleanLogs.StatusText = TestTruck.ToqueMax.ToString();
+                    _CleanLogs.StatusText = TestTruck.TorqueMax.ToString();
                     _CleanLogs.ReportEnabled = true;
                     // Pairs are stored as [rpm, torque], and _GetTestResultAndClear and the Ch500
                     // plot read them in that order.
@@ -510,7 +510,7 @@ namespace ELTERIX
 
             }
         }
-        private float _GetProgresBarPercent()
+        private float _GetProgressBarPercent()
         {
             float _Percent = (PgbStepFlowsRot.Value * 100);
             _Percent = (float)_Percent / (float)(PgbStepFlowsRot.Maximum * 100);
@@ -535,7 +535,7 @@ namespace ELTERIX
             _vazao500.Enqueue(_TorqueTest);
 
             PgbStepFlowsRot.Value = _vazao500.Count;
-            TxtStepTestPercent.Text = StringTable.LoadString2158() + _GetProgresBarPercent().ToString() + StringTable.LoadString2159();
+            TxtStepTestPercent.Text = StringTable.LoadString2158() + _GetProgressBarPercent().ToString() + StringTable.LoadString2159();
 
             if (_vazao500.Count < QuantDePontosGraficoTorque)
                 return;
@@ -563,7 +563,7 @@ namespace ELTERIX
             _vazao1000.Enqueue(_TorqueTest);
 
             PgbStepFlowsRot.Value = _vazao1000.Count;
-            TxtStepTestPercent.Text = StringTable.LoadString2158() + _GetProgresBarPercent().ToString() + StringTable.LoadString2159();
+            TxtStepTestPercent.Text = StringTable.LoadString2158() + _GetProgressBarPercent().ToString() + StringTable.LoadString2159();
 
             if (_vazao1000.Count < QuantDePontosGraficoTorque)
                 return;
@@ -592,7 +592,7 @@ namespace ELTERIX
             _vazao1500.Enqueue(_TorqueTest);
 
             PgbStepFlowsRot.Value = _vazao1500.Count;
-            TxtStepTestPercent.Text = StringTable.LoadString2158() + _GetProgresBarPercent().ToString() + StringTable.LoadString2159();
+            TxtStepTestPercent.Text = StringTable.LoadString2158() + _GetProgressBarPercent().ToString() + StringTable.LoadString2159();
 
             if (_vazao1500.Count < QuantDePontosGraficoTorque)
                 return;
@@ -621,7 +621,7 @@ namespace ELTERIX
             _vazao2000.Enqueue(_TorqueTest);
 
             PgbStepFlowsRot.Value = _vazao2000.Count;
-            TxtStepTestPercent.Text = StringTable.LoadString2158() + _GetProgresBarPercent().ToString() + StringTable.LoadString2159();
+            TxtStepTestPercent.Text = StringTable.LoadString2158() + _GetProgressBarPercent().ToString() + StringTable.LoadString2159();
 
             if (_vazao2000.Count < QuantDePontosGraficoTorque)
                 return;
@@ -649,7 +649,7 @@ namespace ELTERIX
             _vazao2500.Enqueue(_TorqueTest);
 
             PgbStepFlowsRot.Value = _vazao2500.Count;
-            TxtStepTestPercent.Text = StringTable.LoadString2158() + _GetProgresBarPercent().ToString() + StringTable.LoadString2159();
+            TxtStepTestPercent.Text = StringTable.LoadString2158() + _GetProgressBarPercent().ToString() + StringTable.LoadString2159();
 
             if (_vazao2500.Count < QuantDePontosGraficoTorque)
                 return;
@@ -677,7 +677,7 @@ namespace ELTERIX
             _vazao3000.Enqueue(_TorqueTest);
 
             PgbStepFlowsRot.Value = _vazao3000.Count;
-            TxtStepTestPercent.Text = StringTable.LoadString2158() + _GetProgresBarPercent().ToString() + StringTable.LoadString2159();
+            TxtStepTestPercent.Text = StringTable.LoadString2158() + _GetProgressBarPercent().ToString() + StringTable.LoadString2159();
 
             if (_vazao3000.Count < QuantDePontosGraficoTorque)
                 return;
@@ -730,7 +730,7 @@ namespace ELTERIX
             if (TestTruck.Calculo.Contains(StringTable.LoadString2093()))
                 _result /= _valAux.Length;
             else
-                _result = ((_result / _valAux.Length) / 100) * TestTruck.ToqueMax;
+                _result = ((_result / _valAux.Length) / 100) * TestTruck.TorqueMax;
 
             return _result;
         }
@@ -878,9 +878,9 @@ namespace ELTERIX
         /// range, and the catch then keeps the previous maximum. On success the label shows the
         /// text as typed.
         /// </summary>
-        private void OfferEditMaximunTorque()
+        private void OfferEditMaximumTorque()
         {
-            var _resultMessage = MessageBox.Show(Txts.AvisoTorqueMaxRegistrado() + TestTruck.ToqueMax.ToString() + Txts.AvisoDesejaAlterarValor()
+            var _resultMessage = MessageBox.Show(Txts.AvisoTorqueMaxRegistrado() + TestTruck.TorqueMax.ToString() + Txts.AvisoDesejaAlterarValor()
                 , Txts.AvisoFechar(), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (_resultMessage == DialogResult.No)
                 return;
@@ -896,8 +896,8 @@ namespace ELTERIX
             }
             try
             {
-                TestTruck.ToqueMax = Convert.ToInt32(_InsertedValue);
-                _TorqueMax = TestTruck.ToqueMax;
+                TestTruck.TorqueMax = Convert.ToInt32(_InsertedValue);
+                _TorqueMax = TestTruck.TorqueMax;
                 LblTorqueMax.Text = _InsertedValue;
             }
             catch
@@ -927,12 +927,12 @@ namespace ELTERIX
                 _result.Point4X > 100 || _result.Point5X > 100 || _result.Point6X > 100)
                 return _result;
 
-            _result.Point1X = _result.Point1X * (TestTruck.ToqueMax / 100);
-            _result.Point2X = _result.Point2X * (TestTruck.ToqueMax / 100);
-            _result.Point3X = _result.Point3X * (TestTruck.ToqueMax / 100);
-            _result.Point4X = _result.Point4X * (TestTruck.ToqueMax / 100);
-            _result.Point5X = _result.Point5X * (TestTruck.ToqueMax / 100);
-            _result.Point6X = _result.Point6X * (TestTruck.ToqueMax / 100);
+            _result.Point1X = _result.Point1X * (TestTruck.TorqueMax / 100);
+            _result.Point2X = _result.Point2X * (TestTruck.TorqueMax / 100);
+            _result.Point3X = _result.Point3X * (TestTruck.TorqueMax / 100);
+            _result.Point4X = _result.Point4X * (TestTruck.TorqueMax / 100);
+            _result.Point5X = _result.Point5X * (TestTruck.TorqueMax / 100);
+            _result.Point6X = _result.Point6X * (TestTruck.TorqueMax / 100);
             return _result;
         }
         private bool WantUsePreviousTest()
@@ -1100,7 +1100,7 @@ namespace ELTERIX
             Relatorio.Rel_dirImg2 = _path2;
 
             Relatorio.ReadingsBefore = _PontosTeste;
-            Relatorio.Rel_TorkMax = TestTruck.ToqueMax.ToString();
+            Relatorio.Rel_TorkMax = TestTruck.TorqueMax.ToString();
             Relatorio.ReadingsAfter = _PontosReferencia;
             string _NumReport = StringTable.GetString358();
 
@@ -1449,7 +1449,7 @@ namespace ELTERIX
             {
                 _max = 3500;
             }
-            if (!int.TryParse(TxtMingRot.Text, out _min))
+            if (!int.TryParse(TxtMinRot.Text, out _min))
             {
                 _min = 4000;
             }
@@ -1634,7 +1634,7 @@ namespace ELTERIX
             BtnUpdateTests = new System.Windows.Forms.Button();
             LblMinRot = new System.Windows.Forms.Label();
             LblMaxRot = new System.Windows.Forms.Label();
-            TxtMingRot = new System.Windows.Forms.ComboBox();
+            TxtMinRot = new System.Windows.Forms.ComboBox();
             TxtMaxRot = new System.Windows.Forms.ComboBox();
             LblScaleTitle = new System.Windows.Forms.Label();
             PnlSteps = new System.Windows.Forms.Panel();
@@ -2241,7 +2241,7 @@ namespace ELTERIX
             PnlScale.Controls.Add(BtnUpdateTests);
             PnlScale.Controls.Add(LblMinRot);
             PnlScale.Controls.Add(LblMaxRot);
-            PnlScale.Controls.Add(TxtMingRot);
+            PnlScale.Controls.Add(TxtMinRot);
             PnlScale.Controls.Add(TxtMaxRot);
             PnlScale.Controls.Add(LblScaleTitle);
             PnlScale.Enabled = false;
@@ -2301,10 +2301,10 @@ namespace ELTERIX
             LblMaxRot.TabIndex = 3;
             LblMaxRot.Text = StringTable.LoadString2245();
             // 
-            // TxtMingRot
+            // TxtMinRot
             // 
-            TxtMingRot.FormattingEnabled = true;
-            TxtMingRot.Items.AddRange(new object[] {
+            TxtMinRot.FormattingEnabled = true;
+            TxtMinRot.Items.AddRange(new object[] {
             StringTable.GetString1338(),
             StringTable.CachedString2002(),
             StringTable.LoadString2246(),
@@ -2312,11 +2312,11 @@ namespace ELTERIX
             StringTable.LoadString2248(),
             StringTable.LoadString2249(),
             StringTable.LoadString2250()});
-            TxtMingRot.Location = new System.Drawing.Point(113, 69);
-            TxtMingRot.Name = StringTable.LoadString2251();
-            TxtMingRot.Size = new System.Drawing.Size(121, 21);
-            TxtMingRot.TabIndex = 2;
-            TxtMingRot.Text = StringTable.LoadString2248();
+            TxtMinRot.Location = new System.Drawing.Point(113, 69);
+            TxtMinRot.Name = StringTable.LoadString2251();
+            TxtMinRot.Size = new System.Drawing.Size(121, 21);
+            TxtMinRot.TabIndex = 2;
+            TxtMinRot.Text = StringTable.LoadString2248();
             // 
             // TxtMaxRot
             // 

@@ -20,10 +20,10 @@ namespace ELTERIX
             }
         }
 
-        public int ToqueMax
+        public int TorqueMax
         {
-            get { return m_ToqueMax; }
-            set { m_ToqueMax = value; }
+            get { return m_TorqueMax; }
+            set { m_TorqueMax = value; }
         }
 
 
@@ -149,7 +149,7 @@ namespace ELTERIX
         /// </summary>
         private string m_name;
         private string m_Marca;
-        private int m_ToqueMax;
+        private int m_TorqueMax;
         private char m_msg;
         private string m_Modelo;
         private char m_MsgTestTorkGen;

@@ -16,7 +16,7 @@ namespace ELTERIX.Tests
 
             Assert.Equal(StringTable.GetString1473(), truck.Name);
             Assert.Equal(StringTable.GetString1475(), truck.Marca);
-            Assert.Equal(600, truck.ToqueMax);
+            Assert.Equal(600, truck.TorqueMax);
             Assert.Equal(1300, truck.validRotMin);
             Assert.Equal(1700, truck.validRotMax);
             Assert.Equal('V', truck.MsgLeituraID);

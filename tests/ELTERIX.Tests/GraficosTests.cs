@@ -122,7 +122,7 @@ namespace ELTERIX.Tests
                 Assert.Equal("Inspetor", tela.Relatorio.Rel_Nome_Tecnico);
                 Assert.Equal("ABC1234", tela.Relatorio.Rel_Placa);
                 Assert.Equal(StringTable.CachedString1810(), tela.Relatorio.Rel_Modelo);
-                Assert.Equal(form.Caminhao.ToqueMax.ToString(), Ui.Field<Label>(tela, "LblTorqueMax").Text);
+                Assert.Equal(form.Caminhao.TorqueMax.ToString(), Ui.Field<Label>(tela, "LblTorqueMax").Text);
                 Chart ch500 = Ui.Field<Chart>(tela, "Ch500");
                 Chart ch3000 = Ui.Field<Chart>(tela, "Ch3000");
                 Assert.Equal(600, ch500.ChartAreas[0].AxisX.Maximum);

@@ -162,7 +162,7 @@ namespace ELTERIX.Tests
                     Assert.True(ch500.Series[0].Points.Count > 20, "points: " + ch500.Series[0].Points.Count);
                     Assert.Matches("^[0-9]+$", Ui.Field<Label>(tela, "LblRotacao").Text);
                     double torque = double.Parse(Ui.Field<Label>(tela, "LblTorqueAtual").Text);
-                    Assert.InRange(torque, 0.5 * truck.ToqueMax, truck.ToqueMax);
+                    Assert.InRange(torque, 0.5 * truck.TorqueMax, truck.TorqueMax);
 
                     iniciar.PerformClick();
                     Ui.Pump(1500);

@@ -36,7 +36,7 @@ namespace ELTERIX.Tests
                 Assert.Equal(StringTable.GetString455(), form.Marca);
                 Assert.Equal(StringTable.CachedString1810(), form.Modelo);
                 Assert.Equal(StringTable.GetString61(), form.Caminhao.Marca);
-                Assert.Equal(1150, form.Caminhao.ToqueMax);
+                Assert.Equal(1150, form.Caminhao.TorqueMax);
                 Assert.Equal(StringTable.CachedString1810(), Ui.Field<Label>(form, "lblModeloEscolhido").Text);
                 Assert.True(Ui.Field<Button>(form, "btnTorqueGenerico").Enabled);
             }
