@@ -30,7 +30,7 @@ namespace ELTERIX
         {
             this.pBar1 = new System.Windows.Forms.ProgressBar();
             this.label1 = new System.Windows.Forms.Label();
-            this.btnRegistrarEternitalProximaOco = new System.Windows.Forms.Button();
+            this.btnConcluir = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // pBar1
@@ -50,23 +50,23 @@ namespace ELTERIX
             this.label1.TabIndex = 1;
             this.label1.Text = "Simulado NR-12 - Lote 001";
             // 
-            // btnRegistrarEternitalProximaOco
+            // btnConcluir
             // 
-            this.btnRegistrarEternitalProximaOco.Font = new System.Drawing.Font("Microsoft Sans Serif", 24.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnRegistrarEternitalProximaOco.Location = new System.Drawing.Point(275, 138);
-            this.btnRegistrarEternitalProximaOco.Name = "btnRegistrarEternitalProximaOco";
-            this.btnRegistrarEternitalProximaOco.Size = new System.Drawing.Size(246, 46);
-            this.btnRegistrarEternitalProximaOco.TabIndex = 2;
-            this.btnRegistrarEternitalProximaOco.Text = "CONCLUIR";
-            this.btnRegistrarEternitalProximaOco.UseVisualStyleBackColor = true;
-            this.btnRegistrarEternitalProximaOco.Click += new System.EventHandler(this.btnRegistrarEternitalProximaOco_Click);
+            this.btnConcluir.Font = new System.Drawing.Font("Microsoft Sans Serif", 24.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnConcluir.Location = new System.Drawing.Point(275, 138);
+            this.btnConcluir.Name = "btnConcluir";
+            this.btnConcluir.Size = new System.Drawing.Size(246, 46);
+            this.btnConcluir.TabIndex = 2;
+            this.btnConcluir.Text = "CONCLUIR";
+            this.btnConcluir.UseVisualStyleBackColor = true;
+            this.btnConcluir.Click += new System.EventHandler(this.btnConcluir_Click);
             // 
             // GeradorLogContinuo
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 196);
-            this.Controls.Add(this.btnRegistrarEternitalProximaOco);
+            this.Controls.Add(this.btnConcluir);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.pBar1);
             this.MaximizeBox = false;
@@ -82,6 +82,6 @@ namespace ELTERIX
 
         private System.Windows.Forms.ProgressBar pBar1;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Button btnRegistrarEternitalProximaOco;
+        private System.Windows.Forms.Button btnConcluir;
     }
 }

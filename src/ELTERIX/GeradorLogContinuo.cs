@@ -22,7 +22,7 @@ namespace ELTERIX
         }
 
 
-        private void btnRegistrarEternitalProximaOco_Click(object sender, EventArgs e)
+        private void btnConcluir_Click(object sender, EventArgs e)
         {   
             // Ignores presses while a merge is running.
             if (Executar) return;
@@ -43,7 +43,7 @@ namespace ELTERIX
                 Results.Add(file.Name);
             }
 
-            Dictionary<int, string> Orcha = new Dictionary<int, string>();
+            Dictionary<int, string> porNumero = new Dictionary<int, string>();
             foreach (var item in Results)
             {
                 int value = 0;
@@ -54,11 +54,11 @@ namespace ELTERIX
 
                 // Two names with the same number, such as a zero-padded and an unpadded one, make
                 // Add throw.
-                Orcha.Add(value, item);
+                porNumero.Add(value, item);
             }
 
             // Numeric order puts file 2 before file 10, which plain name order would not.
-            var list_orn = Orcha.OrderBy(x => x.Key);
+            var list_orn = porNumero.OrderBy(x => x.Key);
 
             Results.Clear();
 
@@ -103,7 +103,7 @@ namespace ELTERIX
             try {
                 // This write creates the log, so the UTF-8 byte order mark appears once; later
                 // appends to the non-empty file add none.
-                using (StreamWriter sw = new StreamWriter(@path, true, new System.Text.UTF8Encoding(true)))
+                using (StreamWriter sw = new StreamWriter(path, true, new System.Text.UTF8Encoding(true)))
                 {
                     sw.WriteLine("Gerado em: " + System.DateTime.Now.ToString());
                     sw.WriteLine(DiretorioArquivosTemp);
