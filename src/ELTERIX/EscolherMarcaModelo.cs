@@ -63,10 +63,9 @@ namespace ELTERIX
         }
 
         /// <summary>
-        /// This runs from the brand combo's SelectedIndexChanged, not from a button. Text typed
-        /// without changing the selection does not refresh the models.
+        /// Text typed without changing the selection does not refresh the models.
         /// </summary>
-        private void BtnModelos_Click(object sender, EventArgs e)
+        private void _cb_Marcas_SelectedIndexChanged(object sender, EventArgs e)
         {
             var modelos = VehicleName();
             // Null leaves the model list as it was. An empty array still clears it.
@@ -194,7 +193,7 @@ namespace ELTERIX
             _cb_Marcas.Name = StringTable.GetString479();
             _cb_Marcas.Size = new Size(282, 32);
             _cb_Marcas.TabIndex = 10;
-            _cb_Marcas.SelectedIndexChanged += new EventHandler(BtnModelos_Click);
+            _cb_Marcas.SelectedIndexChanged += new EventHandler(_cb_Marcas_SelectedIndexChanged);
             // 
             // _cb_Modelos
             // 

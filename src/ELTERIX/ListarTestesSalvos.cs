@@ -30,7 +30,7 @@ namespace ELTERIX
         #endregion
 
         private MeasurementPoints m_captar = new MeasurementPoints();
-        private bool primeiraAberturaDoMapa10Pontos = false;
+        private bool leituraComFalha = false;
         private List<double[]> m_points = new List<double[]>();
 
         /// <summary>
@@ -101,13 +101,13 @@ namespace ELTERIX
 	        if (filenameSelected == StringTable.GetString1()) { return; }
             using (StreamReader sr = new StreamReader(filenameSelected))
             {
-	            string coodenadas = StringTable.GetString1();
-	            while ((coodenadas = sr.ReadLine()) != null)
-		            Readfile(coodenadas);
+	            string coordenadas = StringTable.GetString1();
+	            while ((coordenadas = sr.ReadLine()) != null)
+		            Readfile(coordenadas);
 			}
 
 	        // The flag is set only in Range_Engine, after a failed parse.
-	        if (primeiraAberturaDoMapa10Pontos) { m_captar = null; }
+	        if (leituraComFalha) { m_captar = null; }
             DialogResult = DialogResult.OK;
         }
 
@@ -126,12 +126,12 @@ namespace ELTERIX
 			return filenameSelected;
         }
 
-        private void Readfile(string linheOfFile)
+        private void Readfile(string lineOfFile)
         {
 	        double[] pontoRead = new double[2];
-            linheOfFile = linheOfFile.Replace(StringTable.GetString87(),  StringTable.GetString1());
-            linheOfFile = linheOfFile.Replace(StringTable.GetString88(), StringTable.GetString1());
-            string[] linha = linheOfFile.Split(':');
+            lineOfFile = lineOfFile.Replace(StringTable.GetString87(),  StringTable.GetString1());
+            lineOfFile = lineOfFile.Replace(StringTable.GetString88(), StringTable.GetString1());
+            string[] linha = lineOfFile.Split(':');
 
             if (linha.Length != 2) { return; }
 
@@ -169,7 +169,7 @@ namespace ELTERIX
             }
             catch
             {
-	            primeiraAberturaDoMapa10Pontos = true; 
+	            leituraComFalha = true; 
             }
 
 	        return valorRead;
