@@ -1533,9 +1533,7 @@ namespace ELTERIX
         /// </summary>
         private void AddOther(string name, string[] X, string[] Y, bool generic)
         {
-            // This instance is always discarded, because TryGetValue overwrites my_t whether or
-            // not the key is found.
-            Truck my_t = new Truck();
+            Truck my_t;
             if (!allTrucks.TryGetValue(name, out my_t)) return;
             my_t.XPont = X;
             my_t.YPont = Y;
@@ -1577,8 +1575,7 @@ namespace ELTERIX
         /// <returns>Informações do caminhão desejado</returns>
         public Truck GetTruck(string name)
         {
-            // This instance is always replaced by TryGetValue below. It is never returned as-is.
-            Truck t = new Truck();
+            Truck t;
 
             // The order of these three calls matters. AddAll rebuilds the catalogue from the fixed
             // table. GravarNoBD then writes it to the file and empties the dictionary.
@@ -1845,9 +1842,7 @@ namespace ELTERIX
         /// </summary>
         private void AddMessages(string name, char message, char tork1, char tork2, char leituraID = 'V')
         {
-            // The new Truck is always replaced, because TryGetValue overwrites the out value. That
-            // value is default(Truck) on a miss, and the method returns at that point.
-            Truck my_t = new Truck();
+            Truck my_t;
             if (!allTrucks.TryGetValue(name, out my_t)) return;
             my_t.MsgTest = message;
             my_t.MsgTestTorkComp = tork2;
@@ -1865,7 +1860,7 @@ namespace ELTERIX
         /// </summary>
         private void AddRanges(string name, string marca, int toq, string air = "230", int rangX1 = 0, int rangX2 = 0)
         {
-            Truck my_t = new Truck();
+            Truck my_t;
             if (!allTrucks.TryGetValue(name, out my_t)) return;
             my_t.Marca = marca;
             my_t.TorqueMax = toq;
@@ -1883,7 +1878,7 @@ namespace ELTERIX
         /// </summary>
         private void AddOther(string name, string calc = "MassEscLambda&TorkPorcent", string other = "10", string euro = "5")
         {
-            Truck my_t = new Truck();
+            Truck my_t;
             if (!allTrucks.TryGetValue(name, out my_t)) return;
             my_t.Calculo = calc;
             my_t.VolMotor = other;

@@ -136,14 +136,14 @@ namespace ELTERIX
 
             bool isDecoded = Ret.Contains(StringTable.GetString1156());
             // Segments are split on '<'. A source without '<' becomes a single segment.
-            string[] stringPointsNOx = Ret.Split('<');
+            string[] segments = Ret.Split('<');
 
             // The two branches follow different rules. With the decoding marker present, every
             // matching segment is concatenated after its marker is removed. Without it, only one
             // segment is kept.
             if (isDecoded)
             {
-                foreach (string point in stringPointsNOx)
+                foreach (string point in segments)
                 {
                     if (point.Contains(StringTable.GetString1157()))
                         auxToCheckSum += point.Replace(StringTable.GetString1157(), StringTable.GetString1());
@@ -154,7 +154,7 @@ namespace ELTERIX
             }
             else
             {
-                foreach (string point in stringPointsNOx)
+                foreach (string point in segments)
                 {
                     if (point.Contains(StringTable.GetString147()))
                         auxToCheckSum = point.Replace(StringTable.GetString147(), StringTable.GetString1());
