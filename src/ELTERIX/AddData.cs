@@ -17,7 +17,7 @@ namespace ELTERIX
         /*
          * Questao pra aparecer na tela
          * */
-        public string Question { get => question1; set => question1 = value; }
+        public string Question { get => questionText; set => questionText = value; }
         /// <summary>
         /// Both flags start true, so a caller that sets neither gets the pattern for letters and
         /// numbers together.
@@ -25,7 +25,7 @@ namespace ELTERIX
         public bool IsNumbersOk { get => isNumbersOk; set => isNumbersOk = value; }
         public bool IsLettersOk { get => isLettersOk; set => isLettersOk = value; }
 
-        private string question1 = StringTable.GetString0();
+        private string questionText = StringTable.GetString0();
         private bool isNumbersOk = true;
         private bool isLettersOk = true;
         /*
