@@ -119,12 +119,12 @@ namespace ELTERIX
             {
                 // This foreach throws if GetNamesVolvo returns null, whereas the other branches
                 // pass null through.
-                var names_ = Trucks.GetNamesVolvo(StringTable.GetString477(), false);
-                var namesq = new List<string>();
-                foreach (var ns in names_)
-                    if (ns.Contains(StringTable.GetString478()))
-                        namesq.Add(ns);
-                names = namesq.ToArray();
+                var volvo = Trucks.GetNamesVolvo(StringTable.GetString477(), false);
+                var filtrados = new List<string>();
+                foreach (var modelo in volvo)
+                    if (modelo.Contains(StringTable.GetString478()))
+                        filtrados.Add(modelo);
+                names = filtrados.ToArray();
             }
             else if (marca == StringTable.GetString470())
                 names = Trucks.GetNamesVW(StringTable.GetString477(), false);
