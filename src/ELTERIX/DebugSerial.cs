@@ -332,10 +332,9 @@ namespace ELTERIX
         /// </summary>
         private void DisconnectPort()
         {
-            Thread DisconnectPort_;
-            DisconnectPort_ = new Thread(PortDisConnect);
-            DisconnectPort_.Start();
-            DisconnectPort_.Join();
+            Thread closer = new Thread(PortDisConnect);
+            closer.Start();
+            closer.Join();
         }
         /// <summary>
         /// Runs on the UI thread every 500 ms. With 21 items in queue10 and 4 in queue1, the sleeps
